@@ -1,0 +1,34 @@
+using System;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
+
+namespace ZenvaTro.PELSATRA.Servicos
+{
+    public static partial class WSEnvioZALDENEX
+    {
+        #region Métodos Públicos
+
+        public static DeclaracaoSeloGNV ObterDeclaracao(int codigo)
+        {
+            EntradaOfInt32 entrada = new EntradaOfInt32 { Valor = codigo };
+            Func<EntradaOfInt32, SaidaOfDeclaracaoSeloGNV> funcEnviar =
+                e => WS.ObterDeclaracao(e);
+            // Only the Valor of the service reply reaches the caller; the shared helper gets
+            // tentativas: 100 for this call.
+            return Executa(funcEnviar, entrada, tentativas: 100).Valor;
+        }
+
+        public static object AtualizarDeclaracaoSeloGNV(DeclaracaoSeloGNV declaracao)
+        {
+            var entrada = new EntradaOfDeclaracaoSeloGNV { Valor = declaracao };
+            Func<EntradaOfDeclaracaoSeloGNV, BaseSaida> funcEnviar =
+                e => WS.EditarDeclaracao(e);
+            var retorno = Executa(funcEnviar, entrada, tentativas: 100);
+
+            // The reply held in retorno is never read, so this returns true whenever Executa
+            // returns without throwing.
+            return true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
+
+
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.example/wsugc")]
+    public class AlteracaoPermitidaCSV {
+        
+        private int codigoField;
+        
+        private string descricaoField;
+        
+        private TipoAlteracaoPermitidaCSVSerpro tipoAlteracaoPermitidaField;
+        
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
+            }
+        }
+        
+        public string Descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        public TipoAlteracaoPermitidaCSVSerpro TipoAlteracaoPermitida {
+            get {
+                return this.tipoAlteracaoPermitidaField;
+            }
+            set {
+                this.tipoAlteracaoPermitidaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Web.Services;
+
+using System.Xml.Serialization;
+
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    /// <summary>
+    /// Classe de Carrocaria
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.7.2612.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.zenvatro.com.br/wsugc")]
+    public class Carrocaria
+    {
+        #region "Propriedades"
+        /// <summary>
+        /// Código da Carrocaria
+        /// </summary>
+        public Int32 Codigo { get; set; }
+
+        /// <summary>
+        /// Nome da Carrocaria
+        /// </summary>
+        public String Nome { get; set; }
+
+        /// <summary>
+        /// Nome na CSV
+        /// </summary>
+        public String NomeMS { get; set; }
+
+        /// <summary>
+        /// Abreviatura
+        /// </summary>
+        public String Abreviatura { get; set; }
+
+        /// <summary>
+        /// Data da criação
+        /// </summary>
+        public DateTime DataCriacao { get; set; }
+
+        /// <summary>
+        /// Data a última atualização
+        /// </summary>
+        public DateTime DataAtualizacao { get; set; }
+        #endregion
+    }
+}

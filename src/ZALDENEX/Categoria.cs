@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
+
+
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.example/wsugc")]
+    public class Categoria {
+        
+        private int codigoField;
+        
+        private string nomeField;
+        
+        private System.DateTime dataCriacaoField;
+        
+        private System.DateTime dataAtualizacaoField;
+        
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
+            }
+        }
+        
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        public System.DateTime DataCriacao {
+            get {
+                return this.dataCriacaoField;
+            }
+            set {
+                this.dataCriacaoField = value;
+            }
+        }
+        
+        public System.DateTime DataAtualizacao {
+            get {
+                return this.dataAtualizacaoField;
+            }
+            set {
+                this.dataAtualizacaoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Web.Services;
+
+using System.Xml.Serialization;
+
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    /// <summary>
+    /// Classe de Cor
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.7.2612.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.zenvatro.com.br/wsugc")]
+    public class Cor
+    {
+        #region "Propriedades"
+        /// <summary>
+        /// Código da Cor
+        /// </summary>
+        public Int32 Codigo { get; set; }
+
+        /// <summary>
+        /// Nome da Cor
+        /// </summary>
+        public String Nome { get; set; }
+
+        /// <summary>
+        /// Nome da Cor na CSV
+        /// </summary>
+        public String NomeMS { get; set; }
+
+        /// <summary>
+        /// Data da criação
+        /// </summary>
+        public DateTime DataCriacao { get; set; }
+
+        /// <summary>
+        /// Data a última atualização
+        /// </summary>
+        public DateTime DataAtualizacao { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,25 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetornoPagarTaxaDTO))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetornoListarSaldoDTO))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class MensagemRetornoDTO {
+        
+        private string mensagemRetornoField;
+        
+        public string MensagemRetorno {
+            get {
+                return this.mensagemRetornoField;
+            }
+            set {
+                this.mensagemRetornoField = value;
+            }
+        }
+    }
+}

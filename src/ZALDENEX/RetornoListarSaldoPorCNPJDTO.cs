@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class RetornoListarSaldoPorCNPJDTO {
+        
+        private string mensagemRetornoField;
+        
+        private RetornoListarSaldoDTO[] retornoField;
+        
+        public string MensagemRetorno {
+            get {
+                return this.mensagemRetornoField;
+            }
+            set {
+                this.mensagemRetornoField = value;
+            }
+        }
+        
+        public RetornoListarSaldoDTO[] Retorno {
+            get {
+                return this.retornoField;
+            }
+            set {
+                this.retornoField = value;
+            }
+        }
+    }
+}
