@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    public partial class AnaliseLaudoProcede {
+        
+        private int codigoLaudoField;
+        
+        private int codigoAnaliseField;
+
+        public int CodigoLaudo {
+            get {
+                return this.codigoLaudoField;
+            }
+            set {
+                this.codigoLaudoField = value;
+            }
+        }
+
+        public int CodigoAnalise {
+            get {
+                return this.codigoAnaliseField;
+            }
+            set {
+                this.codigoAnaliseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    public partial class Usuario {
+        
+        private int codigoField;
+        
+        private int codigoDENATRANField;
+
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
+            }
+        }
+
+        public int CodigoDENATRAN {
+            get {
+                return this.codigoDENATRANField;
+            }
+            set {
+                this.codigoDENATRANField = value;
+            }
+        }
+    }
+}
