@@ -1,0 +1,67 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaDesativarLaudoSISLIT : BaseEntrada {
+        
+        private int digitoVerificadorField;
+        
+        private MotivoCancelamentoInspecao motivoCancelamentoField;
+        
+        private int numeroLaudoField;
+        
+        private Usuario usuarioField;
+        
+        private UsuarioPortal usuarioPortalField;
+
+        public int DigitoVerificador {
+            get {
+                return this.digitoVerificadorField;
+            }
+            set {
+                this.digitoVerificadorField = value;
+            }
+        }
+
+        public MotivoCancelamentoInspecao MotivoCancelamento {
+            get {
+                return this.motivoCancelamentoField;
+            }
+            set {
+                this.motivoCancelamentoField = value;
+            }
+        }
+
+        public int NumeroLaudo {
+            get {
+                return this.numeroLaudoField;
+            }
+            set {
+                this.numeroLaudoField = value;
+            }
+        }
+
+        public Usuario Usuario {
+            get {
+                return this.usuarioField;
+            }
+            set {
+                this.usuarioField = value;
+            }
+        }
+
+        public UsuarioPortal UsuarioPortal {
+            get {
+                return this.usuarioPortalField;
+            }
+            set {
+                this.usuarioPortalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaGravarMotivoCorrecaoPlacaChassi : BaseEntrada {
+        
+        private int codigoInspecaoMovelField;
+        
+        private int codigoMotivoField;
+
+        public int CodigoInspecaoMovel {
+            get {
+                return this.codigoInspecaoMovelField;
+            }
+            set {
+                this.codigoInspecaoMovelField = value;
+            }
+        }
+
+        public int CodigoMotivo {
+            get {
+                return this.codigoMotivoField;
+            }
+            set {
+                this.codigoMotivoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaGravarRecepcaoECV : BaseEntrada {
+        
+        private NumeroPlaca placaField;
+        
+        private NumeroRENAVAM rENAVAMField;
+
+        public NumeroPlaca Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
+            }
+        }
+
+        public NumeroRENAVAM RENAVAM {
+            get {
+                return this.rENAVAMField;
+            }
+            set {
+                this.rENAVAMField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaListarAutorizacao : BaseEntrada {
+        
+        private NumeroChassi chassiField;
+        
+        private int codigoAutorizacaoField;
+        
+        private bool mostrarVencidasField;
+        
+        private NumeroPlaca placaField;
+
+        public NumeroChassi Chassi {
+            get {
+                return this.chassiField;
+            }
+            set {
+                this.chassiField = value;
+            }
+        }
+
+        public int CodigoAutorizacao {
+            get {
+                return this.codigoAutorizacaoField;
+            }
+            set {
+                this.codigoAutorizacaoField = value;
+            }
+        }
+
+        public bool MostrarVencidas {
+            get {
+                return this.mostrarVencidasField;
+            }
+            set {
+                this.mostrarVencidasField = value;
+            }
+        }
+
+        public NumeroPlaca Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaListarOrdemServicoVeiculo : BaseEntrada {
+        
+        private NumeroChassi chassiField;
+        
+        private bool concluidasField;
+        
+        private NumeroPlaca placaField;
+
+        public NumeroChassi Chassi {
+            get {
+                return this.chassiField;
+            }
+            set {
+                this.chassiField = value;
+            }
+        }
+
+        public bool Concluidas {
+            get {
+                return this.concluidasField;
+            }
+            set {
+                this.concluidasField = value;
+            }
+        }
+
+        public NumeroPlaca Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaObterCPSV : BaseEntrada {
+        
+        private int digitoVerificadorField;
+        
+        private int numeroCPSVField;
+
+        public int DigitoVerificador {
+            get {
+                return this.digitoVerificadorField;
+            }
+            set {
+                this.digitoVerificadorField = value;
+            }
+        }
+
+        public int NumeroCPSV {
+            get {
+                return this.numeroCPSVField;
+            }
+            set {
+                this.numeroCPSVField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaObterCSVNovoBinario : BaseEntrada {
+        
+        private string numeroCSVField;
+        
+        private bool primeiraViaField;
+
+        public string NumeroCSV {
+            get {
+                return this.numeroCSVField;
+            }
+            set {
+                this.numeroCSVField = value;
+            }
+        }
+
+        public bool PrimeiraVia {
+            get {
+                return this.primeiraViaField;
+            }
+            set {
+                this.primeiraViaField = value;
+            }
+        }
+    }
+}

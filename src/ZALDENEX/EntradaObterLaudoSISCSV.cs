@@ -1,0 +1,34 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class EntradaObterLaudoSISCSV : BaseEntrada {
+        
+        private int codigoLaudoField;
+        
+        private int digitoVerificadorField;
+
+        public int CodigoLaudo {
+            get {
+                return this.codigoLaudoField;
+            }
+            set {
+                this.codigoLaudoField = value;
+            }
+        }
+
+        public int DigitoVerificador {
+            get {
+                return this.digitoVerificadorField;
+            }
+            set {
+                this.digitoVerificadorField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
+{
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.zenvatro.com.br/wsugc")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public partial class SaidaObterOrdemServico : BaseSaida {
+        
+        private OrdemServico ordemServicoField;
+
+        public OrdemServico OrdemServico {
+            get {
+                return this.ordemServicoField;
+            }
+            set {
+                this.ordemServicoField = value;
+            }
+        }
+    }
+}
