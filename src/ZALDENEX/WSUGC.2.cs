@@ -590,5 +590,20 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         public void ObterPdfAutorizacaoPreviaCSVAsync(EntradaObterPdfAutorizacaoPreviaCSV entrada) {
             this.ObterPdfAutorizacaoPreviaCSVAsync(entrada, null);
         }
+        
+        public void ObterPdfAutorizacaoPreviaCSVAsync(EntradaObterPdfAutorizacaoPreviaCSV entrada, object userState) {
+            if ((this.ObterPdfAutorizacaoPreviaCSVOperationCompleted == null)) {
+                this.ObterPdfAutorizacaoPreviaCSVOperationCompleted = new System.Threading.SendOrPostCallback(this.OnObterPdfAutorizacaoPreviaCSVOperationCompleted);
+            }
+            this.InvokeAsync("ObterPdfAutorizacaoPreviaCSV", new object[] {
+                        entrada}, this.ObterPdfAutorizacaoPreviaCSVOperationCompleted, userState);
+        }
+        
+        private void OnObterPdfAutorizacaoPreviaCSVOperationCompleted(object arg) {
+            if ((this.ObterPdfAutorizacaoPreviaCSVCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ObterPdfAutorizacaoPreviaCSVCompleted(this, new ObterPdfAutorizacaoPreviaCSVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -457,6 +457,19 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
         }
         
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        
         /// <remarks/>
         public event ObterReclamacaoInmetroCompletedEventHandler ObterReclamacaoInmetroCompleted;
         
