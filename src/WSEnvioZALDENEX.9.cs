@@ -13,8 +13,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             Func<EntradaOfInt32, SaidaOfDeclaracaoSeloGNV> funcEnviar =
                 e => WS.ObterDeclaracao(e);
             // Only the Valor of the service reply reaches the caller; the shared helper gets
-            // tentativas: 100 for this call.
-            return Executa(funcEnviar, entrada, tentativas: 100).Valor;
+            // maximaTentativas: 100 for this call.
+            return Executa(funcEnviar, entrada, maximaTentativas: 100).Valor;
         }
 
         public static object AtualizarDeclaracaoSeloGNV(DeclaracaoSeloGNV declaracao)
@@ -22,7 +22,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             var entrada = new EntradaOfDeclaracaoSeloGNV { Valor = declaracao };
             Func<EntradaOfDeclaracaoSeloGNV, BaseSaida> funcEnviar =
                 e => WS.EditarDeclaracao(e);
-            var retorno = Executa(funcEnviar, entrada, tentativas: 100);
+            var retorno = Executa(funcEnviar, entrada, maximaTentativas: 100);
 
             // The reply held in retorno is never read, so this returns true whenever Executa
             // returns without throwing.

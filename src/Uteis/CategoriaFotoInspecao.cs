@@ -1,0 +1,16 @@
+namespace Uteis
+{
+    /// <summary>
+    /// Category of a mobile inspection photo, sent as its number.
+    /// </summary>
+    public enum CategoriaFotoInspecao
+    {
+        Traseira = 1,
+        Dianteira = 2,
+        Panoramica = 3
+    }
+}
+
+namespace ZenvaTro.Uteis
+{
+}
