@@ -25,13 +25,13 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaOfDeclaracaoSeloGNV ObterDeclaracao(EntradaOfInt32 entrada)
         {
-            return new SaidaOfDeclaracaoSeloGNV { Valor = Encontrar<DeclaracaoSeloGNV>(d => d.Codigo == entrada.Valor, "Declaração " + entrada.Valor + " não encontrada.") };
+            return new SaidaOfDeclaracaoSeloGNV { Valor = Encontrar(Registros<DeclaracaoSeloGNV>(), d => d.Codigo == entrada.Valor, "Declaração " + entrada.Valor + " não encontrada.") };
         }
 
         public BaseSaida EditarDeclaracao(EntradaOfDeclaracaoSeloGNV entrada)
         {
             var lista = Registros<DeclaracaoSeloGNV>();
-            lista[lista.IndexOf(Encontrar<DeclaracaoSeloGNV>(d => d.Codigo == entrada.Valor.Codigo, "Declaração " + entrada.Valor.Codigo + " não encontrada."))] = entrada.Valor;
+            lista[lista.IndexOf(Encontrar(Registros<DeclaracaoSeloGNV>(), d => d.Codigo == entrada.Valor.Codigo, "Declaração " + entrada.Valor.Codigo + " não encontrada."))] = entrada.Valor;
             return new BaseSaida();
         }
     }

@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
 namespace ZenvaTro.PELSATRA.Servicos.Stubs
 {
@@ -38,11 +39,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         }
 
         /// <summary>
-        /// The kept record that matches, or a fault with the message given.
+        /// The first kept record or reference item that matches, or a fault with the message given.
         /// </summary>
-        private T Encontrar<T>(Func<T, bool> condicao, string mensagem)
+        private static T Encontrar<T>(IEnumerable<T> origem, Func<T, bool> condicao, string mensagem)
         {
-            var registro = Registros<T>().FirstOrDefault(condicao);
+            var registro = origem.FirstOrDefault(condicao);
             if (registro == null)
                 throw new InvalidOperationException(mensagem);
             return registro;
@@ -56,6 +57,15 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             var serializador = new XmlSerializer(typeof(T[]), null, new Type[0], new XmlRootAttribute(secao) { Namespace = Ns }, Ns);
             using (var leitor = dados.Element(XName.Get(secao, Ns)).CreateReader())
                 return (T[])serializador.Deserialize(leitor);
+        }
+
+        /// <summary>
+        /// The vehicle of the national base that matches every key given, or a fault.
+        /// </summary>
+        private static ConsultaVeiculo Veiculo(string placa, string chassi, string renavam)
+        {
+            return Encontrar(Dados<ConsultaVeiculo>("Veiculos"), v => Confere(placa, v.Placa) && Confere(chassi, v.Chassi) && Confere(renavam, v.RENAVAM),
+                "Veículo não encontrado na base nacional.");
         }
 
         private static bool Confere(string filtro, string valor)

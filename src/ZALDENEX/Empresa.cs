@@ -10,6 +10,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     public partial class Empresa {
         
         private int codigoField;
+        
+        private string nomeField;
 
         public int Codigo {
             get {
@@ -17,6 +19,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
             }
             set {
                 this.codigoField = value;
+            }
+        }
+
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
             }
         }
     }

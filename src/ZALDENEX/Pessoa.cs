@@ -8,5 +8,49 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     public partial class Pessoa {
+        
+        private int codigoField;
+        
+        private string nomeField;
+        
+        private string cPFField;
+        
+        private string cNPJField;
+
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
+            }
+        }
+
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+
+        public string CPF {
+            get {
+                return this.cPFField;
+            }
+            set {
+                this.cPFField = value;
+            }
+        }
+
+        public string CNPJ {
+            get {
+                return this.cNPJField;
+            }
+            set {
+                this.cNPJField = value;
+            }
+        }
     }
 }

@@ -9,7 +9,29 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     public partial class Servico {
         
+        private int codigoField;
+        
+        private string nomeField;
+        
         private bool ativoField;
+
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
+            }
+        }
+
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
 
         public bool Ativo {
             get {
