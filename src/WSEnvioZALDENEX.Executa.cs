@@ -25,7 +25,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 
         /// <summary>
         /// The one place where the service is called. The request goes out with the configured
-        /// company (or the one given here, or the one the request already carries) and organ, and
+        /// company and organ, unless it already carries its own or a company is given here, and
         /// the call gets timeout seconds. A connection that fails, breaks while receiving or times
         /// out is tried again, up to maximaTentativas attempts in all; any other transport failure
         /// becomes a WebException with the RetornoWS message of its status, and a fault from the
@@ -38,7 +38,8 @@ namespace ZenvaTro.PELSATRA.Servicos
                 entrada.CodigoEmpresa = codigoEmpresa.Value;
             else if (entrada.CodigoEmpresa == 0)
                 entrada.CodigoEmpresa = _codigoEmpresa;
-            entrada.CodigoOrgao = _codigoOrgao;
+            if (entrada.CodigoOrgao == 0)
+                entrada.CodigoOrgao = _codigoOrgao;
 
             for (int tentativa = 1; ; tentativa++)
             {

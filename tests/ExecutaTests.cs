@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -26,6 +27,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             {
                 Interlocked.Increment(ref conexoes);
                 LerPedido(cliente);
+                // Closes once the client waits for the answer, not while it still sends.
+                Thread.Sleep(20);
             }, () => WSEnvioZALDENEX.ObterDeclaracao(1));
 
             Assert.Equal(WebExceptionStatus.ReceiveFailure, Assert.IsType<WebException>(falha).Status);
@@ -73,13 +76,19 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
 
         private static void LerPedido(TcpClient cliente)
         {
-            var pedido = new StringBuilder();
+            var pedido = "";
             var buffer = new byte[65536];
-            while (!pedido.ToString().Contains("\r\n\r\n"))
-                pedido.Append(Encoding.UTF8.GetString(buffer, 0, cliente.GetStream().Read(buffer, 0, buffer.Length)));
-            Escrever(cliente, "HTTP/1.1 100 Continue\r\n\r\n");
-            while (!pedido.ToString().Contains("Envelope>"))
-                pedido.Append(Encoding.UTF8.GetString(buffer, 0, cliente.GetStream().Read(buffer, 0, buffer.Length)));
+            var continuar = true;
+            for (int lidos = 1; lidos > 0 && !pedido.Contains("Envelope>"); )
+            {
+                lidos = cliente.GetStream().Read(buffer, 0, buffer.Length);
+                pedido += Encoding.UTF8.GetString(buffer, 0, lidos);
+                if (continuar && pedido.Contains("\r\n\r\n"))
+                {
+                    Escrever(cliente, "HTTP/1.1 100 Continue\r\n\r\n");
+                    continuar = false;
+                }
+            }
         }
 
         private static void Escrever(TcpClient cliente, string texto)
@@ -103,9 +112,19 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
                 {
                     while (true)
                         using (var cliente = ouvinte.AcceptTcpClient())
-                            atender(cliente);
+                            try
+                            {
+                                cliente.ReceiveTimeout = 5000;
+                                atender(cliente);
+                            }
+                            catch (IOException)
+                            {
+                            }
                 }
                 catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
                 {
                 }
             });
