@@ -8,5 +8,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     public partial class SaidaInspecaoCIExpress : BaseSaida {
+        
+        private InspecaoCI cIField;
+
+        public InspecaoCI CI {
+            get {
+                return this.cIField;
+            }
+            set {
+                this.cIField = value;
+            }
+        }
     }
 }

@@ -8,5 +8,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     public partial class SaidaObterInspecaoAnterior : BaseSaida {
+        
+        private InspecaoInmetro inspecaoField;
+
+        public InspecaoInmetro Inspecao {
+            get {
+                return this.inspecaoField;
+            }
+            set {
+                this.inspecaoField = value;
+            }
+        }
     }
 }

@@ -357,6 +357,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         
         private System.Nullable<int> codInspecaoCSVSerproField;
         
+        private string numeroOSField;
+        
         public int NumeroCIGlobal {
             get {
                 return this.numeroCIGlobalField;
@@ -465,6 +467,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.codInspecaoCSVSerproField = value;
+            }
+        }
+        
+        public string NumeroOS {
+            get {
+                return this.numeroOSField;
+            }
+            set {
+                this.numeroOSField = value;
             }
         }
     }
