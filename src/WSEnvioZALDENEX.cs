@@ -119,12 +119,9 @@ namespace ZenvaTro.PELSATRA.Servicos
         /// </summary>
         public static void EnviarEdicaoInspecaoMovel(int codInspecaoMovel, byte[] traseira, byte[] dianteira, byte[] panoramica, string md5Traseira, string md5Dianteira, string md5Panoramica)
         {
-            // Valor is filled with a nested object initializer, so this relies on
-            // EntradaOfInspecaoMovel creating Valor itself; if Valor is null this throws a
-            // NullReferenceException.
             var entrada = new EntradaOfInspecaoMovel
             {
-                Valor =
+                Valor = new InspecaoMovel
                 {
                     Codigo = codInspecaoMovel,
                     Fotos = new List<InspecaoMovelFoto>
