@@ -12,6 +12,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
         private int codigoLaudoField;
         
         private int codigoAnaliseField;
+        
+        private string placaField;
 
         public int CodigoLaudo {
             get {
@@ -28,6 +30,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
             }
             set {
                 this.codigoAnaliseField = value;
+            }
+        }
+
+        public string Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
             }
         }
     }

@@ -384,6 +384,10 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         
         private System.Nullable<decimal> saldoMatrizField;
         
+        private int codigoEmpresaField;
+        
+        private int codigoServicoField;
+        
         public TipoCobranca TipoCobranca {
             get {
                 return this.tipoCobrancaField;
@@ -409,6 +413,24 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.saldoMatrizField = value;
+            }
+        }
+        
+        public int CodigoEmpresa {
+            get {
+                return this.codigoEmpresaField;
+            }
+            set {
+                this.codigoEmpresaField = value;
+            }
+        }
+        
+        public int CodigoServico {
+            get {
+                return this.codigoServicoField;
+            }
+            set {
+                this.codigoServicoField = value;
             }
         }
     }
