@@ -10,6 +10,20 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     public partial class OrdemServico {
         
         private Empresa empresaField;
+        
+        private int numeroField;
+        
+        private System.DateTime dataField;
+        
+        private NumeroPlaca placaField;
+        
+        private NumeroChassi chassiField;
+        
+        private bool concluidaField;
+        
+        private UsuarioPortal responsavelTecnicoField;
+        
+        private Pessoa captadorField;
 
         public Empresa Empresa {
             get {
@@ -17,6 +31,69 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
             }
             set {
                 this.empresaField = value;
+            }
+        }
+
+        public int Numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
+            }
+        }
+
+        public System.DateTime Data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+
+        public NumeroPlaca Placa {
+            get {
+                return this.placaField;
+            }
+            set {
+                this.placaField = value;
+            }
+        }
+
+        public NumeroChassi Chassi {
+            get {
+                return this.chassiField;
+            }
+            set {
+                this.chassiField = value;
+            }
+        }
+
+        public bool Concluida {
+            get {
+                return this.concluidaField;
+            }
+            set {
+                this.concluidaField = value;
+            }
+        }
+
+        public UsuarioPortal ResponsavelTecnico {
+            get {
+                return this.responsavelTecnicoField;
+            }
+            set {
+                this.responsavelTecnicoField = value;
+            }
+        }
+
+        public Pessoa Captador {
+            get {
+                return this.captadorField;
+            }
+            set {
+                this.captadorField = value;
             }
         }
     }

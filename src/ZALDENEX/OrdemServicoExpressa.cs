@@ -10,6 +10,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     public partial class OrdemServicoExpressa {
         
         private Empresa empresaField;
+        
+        private int numeroField;
 
         public Empresa Empresa {
             get {
@@ -17,6 +19,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
             }
             set {
                 this.empresaField = value;
+            }
+        }
+
+        public int Numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
             }
         }
     }
