@@ -8,5 +8,27 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     public partial class UF {
+        
+        private string siglaField;
+        
+        private string nomeField;
+
+        public string Sigla {
+            get {
+                return this.siglaField;
+            }
+            set {
+                this.siglaField = value;
+            }
+        }
+
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
     }
 }
