@@ -2,6 +2,7 @@
 // Operations of WSEnvioZALDENEX.3.cs.
 using System;
 using System.Linq;
+using System.Text;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
 namespace ZenvaTro.PELSATRA.Servicos.Stubs
@@ -86,6 +87,104 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaOfListOfCategoriaVeiculo ListarCategoriasVeiculo(EntradaOfString entrada)
         {
             return new SaidaOfListOfCategoriaVeiculo { Valor = Dados<CategoriaVeiculo>("CategoriasVeiculo") };
+        }
+
+        /// <summary>
+        /// A chassi of the national base may have the scopes for registered vehicles, any other
+        /// only those for vehicles not registered in RENAVAM.
+        /// </summary>
+        public SaidaOfInspecaoCSVSerpro ConsultarEscoposInspecaoAutorizados(EntradaConsultarEscoposInspecaoAutorizados entrada)
+        {
+            var veiculo = Dados<ConsultaVeiculo>("Veiculos").FirstOrDefault(v => v.Chassi == entrada.Chassi);
+            return new SaidaOfInspecaoCSVSerpro
+            {
+                Valor = new InspecaoCSVSerpro
+                {
+                    Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = veiculo?.Placa }, Chassi = new NumeroChassi { Valor = entrada.Chassi } },
+                    Escopos = Dados<EscopoCSV>("EscoposCSV").Where(e => (e.VeiculoNaoCadastradoRenavam == true) == (veiculo == null)).ToArray()
+                }
+            };
+        }
+
+        /// <summary>
+        /// The vehicle of the national base, with the non-conformities and blocks that
+        /// ValidacoesVistoria records for its plate.
+        /// </summary>
+        public SaidaOfConsultaValidacaoVistoria ObterConsultaNaoConformidadeLaudoSISCSV(EntradaObterConsultaNaoConformidadeLaudoSISCSV entrada)
+        {
+            var veiculo = Veiculo(entrada.Placa?.Valor, entrada.Chassi?.Valor, null);
+            var restricao = Dados<ConsultaValidacaoVistoria>("ValidacoesVistoria").FirstOrDefault(r => r.Placa.Valor == veiculo.Placa) ?? new ConsultaValidacaoVistoria();
+            return new SaidaOfConsultaValidacaoVistoria
+            {
+                Valor = new ConsultaValidacaoVistoria
+                {
+                    Codigo = NovoCodigo(),
+                    Empresa = ObterEmpresaPorCodigo(new EntradaOfInt32 { Valor = entrada.CodigoEmpresa }).Valor,
+                    Placa = new NumeroPlaca { Valor = veiculo.Placa },
+                    Chassi = new NumeroChassi { Valor = veiculo.Chassi },
+                    TemRNC = restricao.TemRNC,
+                    TemBloqueado = restricao.TemBloqueado,
+                    DataConsulta = DateTime.Now
+                }
+            };
+        }
+
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoLaudoSISCSV(EntradaObterConsultaVeiculoLaudoSISCSV entrada)
+        {
+            return new SaidaOfConsultaVeiculo { Valor = Veiculo(entrada.Placa?.Valor, entrada.Chassi?.Valor, entrada.RENAVAM?.Valor) };
+        }
+
+        /// <summary>
+        /// Keeps the signed document as a CSV of the vehicle of the national base whose plate or
+        /// chassi it names.
+        /// </summary>
+        public SaidaOfemissaoCsvRetorno AssinarCSV(EntradaAssinaturaCsvRequest entrada)
+        {
+            var texto = Encoding.UTF8.GetString(entrada.csv.assinatura ?? new byte[0]);
+            var veiculo = Encontrar(Dados<ConsultaVeiculo>("Veiculos"), v => texto.Contains(v.Placa) || texto.Contains(v.Chassi), "O documento assinado não identifica um veículo da base nacional.");
+            var csv = new InspecaoCSVSerpro
+            {
+                NumeroCSV = entrada.csv.identificacaoCsv,
+                BinarioPDF = new Binario { Detalhe = entrada.csv.assinatura },
+                DataAssinatura = DateTime.Now,
+                Empresa = new Empresa { Codigo = entrada.CodigoEmpresa },
+                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = veiculo.Placa }, Chassi = new NumeroChassi { Valor = veiculo.Chassi } }
+            };
+            Registros<InspecaoCSVSerpro>().Add(csv);
+            return new SaidaOfemissaoCsvRetorno
+            {
+                Valor = new emissaoCsvRetorno
+                {
+                    identificacaoCsv = csv.NumeroCSV,
+                    chassiVeiculo = csv.Veiculo.Chassi.Valor,
+                    estado = entrada.EnviarAceite ? estado.aguardandoAceite : estado.ativo,
+                    estadoSpecified = true
+                }
+            };
+        }
+
+        /// <summary>
+        /// Whether the company kept a CSV of the plate signed before the date of the inspection.
+        /// </summary>
+        public SaidaOfBoolean ValidarInspecaoAnteriorCSV(EntradaValidarInspecaoAnteriorCSV entrada)
+        {
+            return new SaidaOfBoolean
+            {
+                Valor = Registros<InspecaoCSVSerpro>().Any(c => c.Empresa?.Codigo == entrada.CodEmpresa && Confere(entrada.Placa, c.Veiculo?.Placa?.Valor) && c.DataAssinatura < entrada.DataInspecao)
+            };
+        }
+
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoCSVNovo(EntradaObterConsultaVeiculoSISCSV entrada)
+        {
+            var veiculo = Veiculo(entrada.Placa, entrada.Chassi, entrada.RENAVAM);
+            if (!Confere(entrada.UF, veiculo.UF))
+                throw new InvalidOperationException("Veículo não registrado na UF " + entrada.UF + ".");
+            return new SaidaOfConsultaVeiculo { Valor = veiculo };
+        }
+
+        public SaidaOfConsultaVeiculo ObterConsultaCSVNovoPrototipo(EntradaObterConsultaVeiculoSISCSV entrada)
+        {
+            return new SaidaOfConsultaVeiculo { Valor = Veiculo(null, entrada.Chassi, null) };
         }
 
         private static UsuarioPortal[] UsuariosDaEmpresa(int codigoEmpresa)

@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
+using System.Text;
 using System.Web.Services.Protocols;
 using Xunit;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
 namespace ZenvaTro.PELSATRA.Servicos.Tests
 {
@@ -52,6 +55,63 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void EscoposAutorizadosDependemDoRegistroDoChassi()
+        {
+            var registrado = WSEnvioZALDENEX.ListarEscoposInspecaoAutorizados("9BWZZZ377VT004251");
+            var semRegistro = WSEnvioZALDENEX.ListarEscoposInspecaoAutorizados("9BWZZZ377VT000808");
+
+            Assert.Equal("ABC1D23", registrado.Veiculo.Placa.Valor);
+            Assert.Equal(new[] { 1, 2 }, registrado.Escopos.Select(e => e.Codigo));
+            Assert.Equal(new[] { 3 }, semRegistro.Escopos.Select(e => e.Codigo));
+        }
+
+        [Fact]
+        public void ValidacaoDaVistoriaTrazRestricoesDaPlaca()
+        {
+            var antes = DateTime.Now;
+            var comRNC = WSEnvioZALDENEX.ObterValidacaoVistoria("DEF4G56");
+            var bloqueado = WSEnvioZALDENEX.ObterValidacaoVistoria("HIJ7K89");
+            var livre = WSEnvioZALDENEX.ObterValidacaoVistoria("ABC1D23");
+
+            Assert.Equal(new[] { true, false }, new[] { comRNC.TemRNC, comRNC.TemBloqueado });
+            Assert.Equal(new[] { false, true }, new[] { bloqueado.TemRNC, bloqueado.TemBloqueado });
+            Assert.Equal(new[] { false, false }, new[] { livre.TemRNC, livre.TemBloqueado });
+            Assert.Equal("9BD17164LB5123456", comRNC.Chassi.Valor);
+            Assert.Equal(ServicoWSUGCFixture.CodigoEmpresa, comRNC.Empresa.Codigo);
+            Assert.NotEqual(comRNC.Codigo, bloqueado.Codigo);
+            Assert.InRange(livre.DataConsulta, antes, DateTime.Now);
+        }
+
+        [Fact]
+        public void ConsultasBINDaBaseNacional()
+        {
+            Assert.Equal("M.BENZ/ATEGO 1719", WSEnvioZALDENEX.ObterConsultaBIN("HIJ7K89", "01122334455").MarcaModelo);
+            Assert.Equal("9BWZZZ377VT004251", WSEnvioZALDENEX.ObterConsultaBINCSVNovo(7, 11, "ABC1D23", null, "00123456789", new long[] { 1 }, "12345678909", "SP").Chassi);
+            Assert.Equal("DEF4G56", WSEnvioZALDENEX.ObterConsultaBINCSVNovoPrototipo(7, 11, "9BD17164LB5123456").Placa);
+        }
+
+        [Fact]
+        public void AssinaturaDoCSVGuardaODocumentoDoVeiculo()
+        {
+            var ativo = WSEnvioZALDENEX.AssinarCSV("CSV-8-0001", Documento("CSV-8-0001", "HIJ7K89"), false);
+            var aguardando = WSEnvioZALDENEX.AssinarCSV("CSV-8-0002", Documento("CSV-8-0002", "9BWZZZ377VT004251"), true);
+
+            Assert.Equal(new[] { "CSV-8-0001", "9BM958074EB987654" }, new[] { ativo.identificacaoCsv, ativo.chassiVeiculo });
+            Assert.Equal(estado.ativo, ativo.estado);
+            Assert.Equal(new[] { "CSV-8-0002", "9BWZZZ377VT004251" }, new[] { aguardando.identificacaoCsv, aguardando.chassiVeiculo });
+            Assert.Equal(estado.aguardandoAceite, aguardando.estado);
+        }
+
+        [Fact]
+        public void InspecaoAnteriorEhUmCSVAssinadoAntesDaData()
+        {
+            WSEnvioZALDENEX.AssinarCSV("CSV-8-0003", Documento("CSV-8-0003", "DEF4G56"), false);
+
+            Assert.True(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("DEF4G56", DateTime.Now.AddDays(1)));
+            Assert.False(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("DEF4G56", DateTime.Now.AddDays(-1)));
+        }
+
+        [Fact]
         public void FiltroVazioNaoFiltra()
         {
             Assert.Equal(new[] { "SP", "SP", "RJ", "RS" }, WSEnvioZALDENEX.ListarCidadePorUF("").Select(c => c.SiglaUF));
@@ -66,6 +126,16 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterMarcaModeloPorNome("VW/GOL"));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterTipoVeiculoPorNome(""));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterUsuarioPortal("99988877766"));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterValidacaoVistoria("ZZZ9Z99"));
+            Assert.Contains("Veículo não encontrado", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBIN("DEF4G56", "00123456789")).Message);
+            Assert.Contains("UF RS", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSVNovo(7, 11, "ABC1D23", null, null, null, null, "RS")).Message);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSVNovoPrototipo(7, 11, "9BWZZZ377VT000808"));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.AssinarCSV("CSV-8-0004", Documento("CSV-8-0004", "ZZZ9Z99"), false));
+        }
+
+        private static byte[] Documento(string identificacao, string veiculo)
+        {
+            return Encoding.UTF8.GetBytes("%PDF CSV " + identificacao + " veículo " + veiculo + " " + DateTime.Now.ToString("s"));
         }
     }
 }
