@@ -121,11 +121,9 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
                             {
                             }
                 }
-                catch (SocketException)
+                catch (Exception)
                 {
-                }
-                catch (ObjectDisposedException)
-                {
+                    // The listener was stopped: Accept ends with one exception or another.
                 }
             });
             aceitar.Start();
