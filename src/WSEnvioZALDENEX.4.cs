@@ -11,9 +11,9 @@ namespace ZenvaTro.PELSATRA.Servicos
         public static List<InspecaoCabecalhoCSVSerpro> ListarCertificadoAssinarCSV(string placa, string chassi, string nroCSV, bool validaData, DateTime dataInicial, DateTime dataFinal, int codEmpresa)
         {
             EntradaListarCertificadoAssinarCSV envdata = new EntradaListarCertificadoAssinarCSV();
-            // Here the organ code comes from the codEmpresa argument, unlike the attempt listings,
-            // which read _codigoOrgao.
-            envdata.CodigoOrgao = codEmpresa;
+            // The company comes from the codEmpresa argument; Executa keeps it and sends _codigoOrgao
+            // as the organ.
+            envdata.CodigoEmpresa = codEmpresa;
             // Plate and chassis are always wrapped, even when null or empty, so the request never
             // leaves them unset; other queries only set them when non-empty.
             envdata.Chassi = new NumeroChassi() { Valor = chassi };

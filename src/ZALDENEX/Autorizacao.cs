@@ -52,6 +52,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         
         private string nomeUsuaioDesativacaoField;
         
+        private Escopo[] escoposField;
+        
         public int Codigo {
             get {
                 return this.codigoField;
@@ -248,6 +250,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.nomeUsuaioDesativacaoField = value;
+            }
+        }
+        
+        public Escopo[] Escopos {
+            get {
+                return this.escoposField;
+            }
+            set {
+                this.escoposField = value;
             }
         }
     }

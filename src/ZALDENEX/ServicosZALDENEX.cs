@@ -556,6 +556,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         
         private string responsavelTecnicoField;
         
+        private Empresa empresaField;
+        
         /// <remarks/>
         public string Numero {
             get {
@@ -633,6 +635,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.responsavelTecnicoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Empresa Empresa {
+            get {
+                return this.empresaField;
+            }
+            set {
+                this.empresaField = value;
             }
         }
     }
