@@ -49,5 +49,100 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
                     && (a.Escopos ?? new Escopo[0]).Any(e => e.TipoCSV != null && e.TipoCSV.Codigo == entrada.CodigoTipoCSV))
             };
         }
+
+        private static int DigitoVistoria(int numero)
+        {
+            return numero % 11 % 10;
+        }
+
+        /// <summary>
+        /// A small PDF-like text of a laudo de vistoria, made from the kept record.
+        /// </summary>
+        private static byte[] DocumentoVistoria(string titulo, int numero, int digito, NumeroPlaca placa, DateTime data, SituacaoLaudo situacao)
+        {
+            return Encoding.UTF8.GetBytes(string.Format("%PDF-1.4\n{0} {1}-{2}\nPlaca {3}\nVistoria {4:yyyy-MM-dd}\nSituação {5}\n%%EOF\n", titulo, numero, digito, placa?.Valor, data, situacao));
+        }
+
+        private InspecaoVistoria LaudoSISCSV(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoVistoria>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo " + numero + "-" + digito + " não encontrado.");
+        }
+
+        private static LaudoCabecalhoDENATRAN CabecalhoDENATRAN(InspecaoVistoria l)
+        {
+            return new LaudoCabecalhoDENATRAN
+            {
+                Numero = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, Placa = l.Placa?.Valor, Chassi = l.Chassi?.Valor,
+                Status = l.Situacao.ToString(), DataHoraVistoria = l.DataInspecao, ECV = l.Empresa
+            };
+        }
+
+        public SaidaGravarLaudoSISCSV GravarLaudoSISCSV(EntradaGravarLaudoSISCSV entrada)
+        {
+            var l = entrada.Vistoria;
+            l.NumeroLaudo = NovoCodigo();
+            l.DigitoVerificador = DigitoVistoria(l.NumeroLaudo);
+            l.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoria>().Add(l);
+            // The tentativas of its consulta BIN that the laudo carries are kept with the organ that sent them.
+            var historico = l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0];
+            Registros<Tuple<int, TentativaConsultaBIN>>().AddRange(historico.Select(t => Tuple.Create(entrada.CodigoOrgao,
+                new TentativaConsultaBIN { CodConsultaBIN = l.ConsultaBIN?.Codigo ?? 0, Chassi = t.Chassi?.Valor, Motor = t.Motor, DataHora = t.DataHora, Numero = t.Tentativa })));
+            return new SaidaGravarLaudoSISCSV
+            {
+                LaudoDENATRAN = new LaudoRetornoDENATRAN
+                {
+                    NumeroLaudo = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, DataHoraEmissao = DateTime.Now, Status = l.Situacao.ToString(),
+                    Laudo = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao), Tentativas = historico.Length
+                }
+            };
+        }
+
+        public SaidaListarLaudoCabecalhoSISCSV ListarLaudoCabecalhoSISCSV(EntradaListarLaudoCabecalhoSISCSV entrada)
+        {
+            return new SaidaListarLaudoCabecalhoSISCSV
+            {
+                Laudos = Registros<InspecaoVistoria>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
+                    .Select(CabecalhoDENATRAN).ToArray()
+            };
+        }
+
+        public SaidaObterUltimoLaudoCabecalho ObterUltimoLaudoCabecalhoSISCSV(EntradaObterUltimoLaudoCabecalho entrada)
+        {
+            return new SaidaObterUltimoLaudoCabecalho
+            {
+                Laudo = CabecalhoDENATRAN(Encontrar(Registros<InspecaoVistoria>().OrderByDescending(l => l.DataInspecao), l => Confere(entrada.Placa?.Valor, l.Placa?.Valor),
+                    "Nenhum laudo da placa " + entrada.Placa?.Valor + "."))
+            };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoSISCSV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoAnexoSISCSV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Anexo do laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public BaseSaida DesativarLaudoSISCSV(EntradaDesativarLaudoSISCV entrada)
+        {
+            var l = LaudoSISCSV(entrada.Vistoria.NumeroLaudo, entrada.Vistoria.DigitoVerificador);
+            l.Situacao = SituacaoLaudo.Cancelado;
+            l.Observacao = entrada.Motivo;
+            return new BaseSaida();
+        }
+
+        public SaidaOfListOfTentativaConsultaBIN ListarTentativasConsultaBIN(EntradaListarTentativaConsultaBIN entrada)
+        {
+            return new SaidaOfListOfTentativaConsultaBIN
+            {
+                Valor = Registros<Tuple<int, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item2.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item2).ToArray()
+            };
+        }
     }
 }

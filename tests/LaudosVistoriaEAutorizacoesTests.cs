@@ -9,6 +9,27 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
 {
     public class LaudosVistoriaEAutorizacoesTests
     {
+        private static InspecaoVistoria Vistoria(string placa, string chassi, DateTime data)
+        {
+            return new InspecaoVistoria { Placa = new NumeroPlaca { Valor = placa }, Chassi = new NumeroChassi { Valor = chassi }, DataInspecao = data, Empresa = new Empresa { Codigo = 7 } };
+        }
+
+        /// <summary>
+        /// Runs the calls as the library of another organ, then gives the library back its organ.
+        /// </summary>
+        private static void NoOrgao(int orgao, Action chamadas)
+        {
+            WSEnvioZALDENEX.Inicializar(ServicoWSUGCFixture.CodigoEmpresa, orgao);
+            try
+            {
+                chamadas();
+            }
+            finally
+            {
+                WSEnvioZALDENEX.Inicializar(ServicoWSUGCFixture.CodigoEmpresa, ServicoWSUGCFixture.CodigoOrgao);
+            }
+        }
+
         [Fact]
         public void ListaCertificadosAAssinarDaEmpresaPelosFiltros()
         {
@@ -59,8 +80,89 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void CadastraListaEObtemOUltimoLaudo()
+        {
+            var maio = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS1A11", "9BWLVS00000000011", new DateTime(2026, 5, 20)), 13, null);
+            var marco = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS1A11", "9BWLVS00000000011", new DateTime(2026, 3, 10)), 13, maio.NumeroLaudo);
+            var outraPlaca = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS2B22", "9BWLVS00000000022", new DateTime(2026, 5, 21)), 13, null);
+
+            Assert.Equal("Ativo", maio.Status);
+            Assert.NotEqual(maio.NumeroLaudo, marco.NumeroLaudo);
+            Assert.Contains("Placa LVS1A11", Encoding.UTF8.GetString(maio.Laudo));
+            Assert.Equal(maio.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudo("LVS1A11", new DateTime(2026, 5, 1), new DateTime(2026, 5, 31))).Numero);
+            Assert.Equal(new[] { maio.NumeroLaudo, marco.NumeroLaudo }, WSEnvioZALDENEX.ListarLaudo("LVS1A11", DateTime.MinValue, DateTime.MaxValue).Select(l => l.Numero));
+            var semPlaca = WSEnvioZALDENEX.ListarLaudo("", new DateTime(2026, 5, 20), new DateTime(2026, 5, 21)).Select(l => l.Numero).ToList();
+            Assert.Contains(maio.NumeroLaudo, semPlaca);
+            Assert.Contains(outraPlaca.NumeroLaudo, semPlaca);
+
+            var ultimo = WSEnvioZALDENEX.ObterUltimoLaudo("LVS1A11");
+            Assert.Equal(maio.NumeroLaudo, ultimo.Numero);
+            Assert.Equal("9BWLVS00000000011", ultimo.Chassi);
+            Assert.Equal(7, ultimo.ECV.Codigo);
+        }
+
+        [Fact]
+        public void ObtemLaudoEAnexoFeitosDoLaudoGuardado()
+        {
+            var retorno = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS3C33", "9BWLVS00000000033", new DateTime(2026, 6, 1)), 13, null);
+            var numero = retorno.NumeroLaudo + "-" + retorno.DigitoVerificador;
+
+            var laudo = Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterLaudo(retorno.NumeroLaudo, retorno.DigitoVerificador));
+            var anexo = Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterAnexoLaudo(retorno.NumeroLaudo, retorno.DigitoVerificador));
+
+            Assert.StartsWith("%PDF", laudo);
+            Assert.Contains("Laudo SISCSV " + numero + "\nPlaca LVS3C33\nVistoria 2026-06-01\nSituação Ativo", laudo);
+            Assert.Contains("Anexo do laudo SISCSV " + numero + "\nPlaca LVS3C33", anexo);
+        }
+
+        [Fact]
+        public void CancelaLaudoEOsOutrosOMostramCancelado()
+        {
+            var vistoria = Vistoria("LVS4D44", "9BWLVS00000000044", new DateTime(2026, 6, 2));
+            var retorno = WSEnvioZALDENEX.CadastrarLaudo(vistoria, 13, null);
+            vistoria.NumeroLaudo = retorno.NumeroLaudo;
+            vistoria.DigitoVerificador = retorno.DigitoVerificador;
+
+            WSEnvioZALDENEX.CancelarLaudo(new Usuario { Codigo = 13 }, vistoria, 13, MotivoCancelamentoInspecao.ErroDigitacao, "Placa digitada errada");
+
+            Assert.Equal("Cancelado", Assert.Single(WSEnvioZALDENEX.ListarLaudo("LVS4D44", DateTime.MinValue, DateTime.MaxValue)).Status);
+            Assert.Contains("Situação Cancelado", Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterLaudo(retorno.NumeroLaudo, retorno.DigitoVerificador)));
+        }
+
+        [Fact]
+        public void ListaAsTentativasDaConsultaBINQueOsLaudosDoOrgaoEnviaram()
+        {
+            var vistoria = Vistoria("LVS5E55", "9BWLVS00000000055", new DateTime(2026, 6, 3));
+            vistoria.ConsultaBIN = new ConsultaVeiculo { Codigo = 90901, Placa = "LVS5E55" };
+            vistoria.HistoricoTentativas = new[]
+            {
+                new ConsultaVeiculoVistoriaTentativa { Tentativa = 1, Chassi = vistoria.Chassi, Motor = "MLVS55", DataHora = new DateTime(2026, 6, 3, 8, 0, 0) },
+                new ConsultaVeiculoVistoriaTentativa { Tentativa = 2, Chassi = vistoria.Chassi, Motor = "MLVS55", DataHora = new DateTime(2026, 6, 3, 8, 5, 0), Sucesso = true }
+            };
+
+            Assert.Equal(2, WSEnvioZALDENEX.CadastrarLaudo(vistoria, 13, null).Tentativas);
+            vistoria.HistoricoTentativas = vistoria.HistoricoTentativas.Take(1).ToArray();
+            NoOrgao(4, () => WSEnvioZALDENEX.CadastrarLaudo(vistoria, 13, null));
+
+            var tentativas = WSEnvioZALDENEX.ListaTentativaConsultaBIN(90901);
+            Assert.Equal(new short[] { 1, 2 }, tentativas.Select(t => t.Numero));
+            Assert.All(tentativas, t => Assert.Equal("9BWLVS00000000055", t.Chassi));
+            Assert.Equal(new DateTime(2026, 6, 3, 8, 5, 0), tentativas[1].DataHora);
+            NoOrgao(4, () => Assert.Single(WSEnvioZALDENEX.ListaTentativaConsultaBIN(90901)));
+            Assert.Empty(WSEnvioZALDENEX.ListaTentativaConsultaBIN(90902));
+        }
+
+        [Fact]
         public void RegistroQueOServicoNaoConheceEhFalha()
         {
+            var retorno = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS1L11", "9BWLVS00000000111", new DateTime(2026, 6, 4)), 13, null);
+            var desconhecido = new InspecaoVistoria { NumeroLaudo = 987654, DigitoVerificador = 1 };
+
+            Assert.Contains("Laudo " + retorno.NumeroLaudo + "-" + (retorno.DigitoVerificador + 1) % 10 + " não encontrado.",
+                Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLaudo(retorno.NumeroLaudo, (retorno.DigitoVerificador + 1) % 10)).Message);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterAnexoLaudo(987654, 1));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.CancelarLaudo(new Usuario(), desconhecido, 13, MotivoCancelamentoInspecao.Outros, "x"));
+            Assert.Contains("Nenhum laudo da placa LVS0Z00.", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterUltimoLaudo("LVS0Z00")).Message);
             Assert.Contains("Autorização 999 não encontrada.", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ListarEscopoAutorizacao(999)).Message);
         }
     }

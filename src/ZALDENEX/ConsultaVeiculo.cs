@@ -22,6 +22,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
         private int anoFabricacaoField;
         
         private int anoModeloField;
+        
+        private int codigoField;
 
         public string Placa {
             get {
@@ -83,6 +85,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
             }
             set {
                 this.anoModeloField = value;
+            }
+        }
+
+        public int Codigo {
+            get {
+                return this.codigoField;
+            }
+            set {
+                this.codigoField = value;
             }
         }
     }
