@@ -144,5 +144,102 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
                     .Select(t => t.Item2).ToArray()
             };
         }
+
+        private InspecaoVistoriaSCLV LaudoSCLV(int numero, int? digito)
+        {
+            return Encontrar(Registros<InspecaoVistoriaSCLV>(), l => l.NumeroLaudoSCLV == numero && Confere(digito, l.DigitoVerificadorSCLV), "Laudo SCLV " + numero + " não encontrado.");
+        }
+
+        public SaidaOfConsultaValidacaoVistoria ObterConsultaNaoConformidadeLaudoSCLV(EntradaObterConsultaNaoConformidadeLaudoSISCSV entrada)
+        {
+            return new SaidaOfConsultaValidacaoVistoria
+            {
+                Valor = new ConsultaValidacaoVistoria
+                {
+                    Codigo = NovoCodigo(), Placa = entrada.Placa, Chassi = entrada.Chassi, DataConsulta = DateTime.Now,
+                    // A RNC is an apontamento of an active laudo SCLV of the vehicle.
+                    TemRNC = Registros<InspecaoVistoriaSCLV>().Any(l => l.Situacao == SituacaoLaudo.Ativo && l.ApontamentoVistoria != null && l.ApontamentoVistoria.Ativo
+                        && Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor))
+                }
+            };
+        }
+
+        // Each consulta is a tentativa of the organ's consulta of the same keys, kept even when it finds no vehicle.
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoLaudoSCLV(EntradaObterConsultaVeiculoLaudoSISCSV entrada)
+        {
+            var chaves = entrada.Placa?.Valor + "|" + entrada.Chassi?.Valor + "|" + entrada.RENAVAM?.Valor;
+            var tentativas = Registros<Tuple<int, string, TentativaConsultaBIN>>();
+            var anteriores = tentativas.Where(t => t.Item1 == entrada.CodigoOrgao && t.Item2 == chaves).Select(t => t.Item3).ToList();
+            var tentativa = new TentativaConsultaBIN
+            {
+                CodConsultaBIN = anteriores.Count > 0 ? anteriores[0].CodConsultaBIN : NovoCodigo(),
+                Chassi = entrada.Chassi?.Valor, DataHora = DateTime.Now, Numero = (short)(anteriores.Count + 1)
+            };
+            tentativas.Add(Tuple.Create(entrada.CodigoOrgao, chaves, tentativa));
+
+            var veiculo = Veiculo(entrada.Placa?.Valor, entrada.Chassi?.Valor, entrada.RENAVAM?.Valor);
+            veiculo.Codigo = tentativa.CodConsultaBIN;
+            return new SaidaOfConsultaVeiculo { Valor = veiculo };
+        }
+
+        public SaidaOfListOfTentativaConsultaBIN ListarTentativasConsultaRENAVAMSCLV(EntradaListarTentativasConsultaRENAVAMSCLV entrada)
+        {
+            return new SaidaOfListOfTentativaConsultaBIN
+            {
+                Valor = Registros<Tuple<int, string, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item3.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item3).ToArray()
+            };
+        }
+
+        public SaidaGravarLaudoSCLV GravarLaudoSCLV(EntradaGravarLaudoSCLV entrada)
+        {
+            var l = entrada.Vistoria;
+            l.NumeroLaudoSCLV = NovoCodigo();
+            l.DigitoVerificadorSCLV = DigitoVistoria(l.NumeroLaudoSCLV);
+            l.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoriaSCLV>().Add(l);
+            return new SaidaGravarLaudoSCLV
+            {
+                LaudoSCLV = new LaudoRetornoSCLV
+                {
+                    NumeroLaudo = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, DataHoraEmissao = DateTime.Now, DataValidade = l.DataVencimento,
+                    Status = l.Situacao.ToString(), Laudo = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao),
+                    Tentativas = (l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0]).Length
+                }
+            };
+        }
+
+        public SaidaListarLaudoCabecalhoSCLV ListarLaudoCabecalhoSCLV(EntradaListarLaudoCabecalhoSCLV entrada)
+        {
+            return new SaidaListarLaudoCabecalhoSCLV
+            {
+                Laudos = Registros<InspecaoVistoriaSCLV>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor)
+                    && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
+                    .Select(l => new LaudoCabecalhoSCLV
+                    {
+                        Numero = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, Placa = l.Placa?.Valor, Chassi = l.Chassi?.Valor,
+                        Status = l.Situacao.ToString(), DataHoraVistoria = l.DataInspecao, CodApontamentoVistoria = l.ApontamentoVistoria?.Codigo ?? 0
+                    }).ToArray()
+            };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoSCLV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSCLV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public SaidaObterLaudoCompletoSCLV ObterLaudoCompletoSCLV(EntradaLaudoCompletoSCLV entrada)
+        {
+            return new SaidaObterLaudoCompletoSCLV { Inspecao = LaudoSCLV(entrada.CodigoLaudo, null) };
+        }
+
+        public BaseSaida DesativarLaudoSCLV(EntradaDesativarLaudoSCLV entrada)
+        {
+            var l = LaudoSCLV(entrada.Numero, entrada.Digito);
+            l.Situacao = SituacaoLaudo.Cancelado;
+            l.Observacao = entrada.Motivo;
+            return new BaseSaida();
+        }
     }
 }

@@ -14,6 +14,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             return new InspecaoVistoria { Placa = new NumeroPlaca { Valor = placa }, Chassi = new NumeroChassi { Valor = chassi }, DataInspecao = data, Empresa = new Empresa { Codigo = 7 } };
         }
 
+        private static InspecaoVistoriaSCLV VistoriaSCLV(string placa, string chassi, DateTime data)
+        {
+            return new InspecaoVistoriaSCLV { Placa = new NumeroPlaca { Valor = placa }, Chassi = new NumeroChassi { Valor = chassi }, DataInspecao = data };
+        }
+
         /// <summary>
         /// Runs the calls as the library of another organ, then gives the library back its organ.
         /// </summary>
@@ -153,6 +158,93 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void ValidacaoDaVistoriaSCLVMostraORNCDoLaudoAtivo()
+        {
+            var comApontamento = VistoriaSCLV("LVS6F66", "9BWLVS00000000066", new DateTime(2026, 7, 1));
+            comApontamento.ApontamentoVistoria = new ApontamentoVistoriaSCLV { Codigo = 5, Descricao = "Pneus gastos", Ativo = true };
+            WSEnvioZALDENEX.CadastrarLaudoSCLV(comApontamento, 13, false);
+            WSEnvioZALDENEX.CadastrarLaudoSCLV(VistoriaSCLV("LVS7G77", "9BWLVS00000000077", new DateTime(2026, 7, 2)), 13, false);
+
+            var comRNC = WSEnvioZALDENEX.ObterValidacaoVistoriaSCLV("LVS6F66", null);
+            Assert.True(comRNC.TemRNC);
+            Assert.Equal("LVS6F66", comRNC.Placa.Valor);
+            Assert.False(WSEnvioZALDENEX.ObterValidacaoVistoriaSCLV("", "9BWLVS00000000077").TemRNC);
+        }
+
+        [Fact]
+        public void ConsultaRENAVAMSCLVAchaOVeiculoDaBaseNacional()
+        {
+            var porPlaca = WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("DEF4G56", null, "00987654321", "RJ");
+            var porChassi = WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("", "9BM958074EB987654", "", "RS");
+
+            Assert.Equal("9BD17164LB5123456", porPlaca.Chassi);
+            Assert.Equal("FIAT/UNO MILLE", porPlaca.MarcaModelo);
+            Assert.Equal("HIJ7K89", porChassi.Placa);
+            Assert.NotEqual(porPlaca.Codigo, porChassi.Codigo);
+        }
+
+        [Fact]
+        public void ListaAsTentativasDaConsultaRENAVAMSCLVDoOrgao()
+        {
+            var primeira = WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("ABC1D23", "9BWZZZ377VT004251", null, "SP");
+            var segunda = WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("ABC1D23", "9BWZZZ377VT004251", null, "SP");
+            var outroOrgao = 0;
+            NoOrgao(4, () => outroOrgao = WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("ABC1D23", "9BWZZZ377VT004251", null, "SP").Codigo);
+
+            Assert.Equal(primeira.Codigo, segunda.Codigo);
+            var tentativas = WSEnvioZALDENEX.ListaTentativaConsultaRENAVAMSCLV(primeira.Codigo);
+            Assert.Equal(new short[] { 1, 2 }, tentativas.Select(t => t.Numero));
+            Assert.All(tentativas, t => Assert.Equal("9BWZZZ377VT004251", t.Chassi));
+            Assert.Empty(WSEnvioZALDENEX.ListaTentativaConsultaRENAVAMSCLV(outroOrgao));
+            NoOrgao(4, () => Assert.Single(WSEnvioZALDENEX.ListaTentativaConsultaRENAVAMSCLV(outroOrgao)));
+        }
+
+        [Fact]
+        public void CadastraEListaLaudosSCLV()
+        {
+            var agosto = VistoriaSCLV("LVS8H88", "9BWLVS00000000088", new DateTime(2026, 8, 10));
+            agosto.DataVencimento = new DateTime(2027, 8, 10);
+            var retorno = WSEnvioZALDENEX.CadastrarLaudoSCLV(agosto, 13, true);
+            var setembro = WSEnvioZALDENEX.CadastrarLaudoSCLV(VistoriaSCLV("LVS8H88", "9BWLVS00000000088", new DateTime(2026, 9, 15)), 13, true);
+
+            Assert.Equal(new DateTime(2027, 8, 10), retorno.DataValidade);
+            Assert.Contains("Laudo SCLV " + retorno.NumeroLaudo + "-" + retorno.DigitoVerificador, Encoding.UTF8.GetString(retorno.Laudo));
+            Assert.Equal(retorno.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudoSCLV("LVS8H88", null, new DateTime(2026, 8, 1), new DateTime(2026, 8, 31))).Numero);
+            Assert.Equal(new[] { retorno.NumeroLaudo, setembro.NumeroLaudo }, WSEnvioZALDENEX.ListarLaudoSCLV(null, "9BWLVS00000000088", DateTime.MinValue, DateTime.MaxValue).Select(l => l.Numero));
+        }
+
+        [Fact]
+        public void ObtemLaudoSCLVEOLaudoCompleto()
+        {
+            var vistoria = VistoriaSCLV("LVS9J99", "9BWLVS00000000099", new DateTime(2026, 8, 11));
+            vistoria.Observacao = "Sem avarias";
+            var retorno = WSEnvioZALDENEX.CadastrarLaudoSCLV(vistoria, 13, false);
+
+            var completo = WSEnvioZALDENEX.ObterLaudoCompletoSCLV(retorno.NumeroLaudo);
+            Assert.Equal("Sem avarias", completo.Observacao);
+            Assert.Equal("9BWLVS00000000099", completo.Chassi.Valor);
+            Assert.Equal(retorno.DigitoVerificador, completo.DigitoVerificadorSCLV);
+            Assert.Contains("Laudo SCLV " + retorno.NumeroLaudo + "-" + retorno.DigitoVerificador + "\nPlaca LVS9J99\nVistoria 2026-08-11",
+                Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterLaudoSCLV(retorno.NumeroLaudo, retorno.DigitoVerificador)));
+        }
+
+        [Fact]
+        public void CancelaLaudoSCLVGuardandoOMotivo()
+        {
+            var vistoria = VistoriaSCLV("LVS0K00", "9BWLVS00000000100", new DateTime(2026, 8, 12));
+            vistoria.ApontamentoVistoria = new ApontamentoVistoriaSCLV { Codigo = 6, Descricao = "Farol queimado", Ativo = true };
+            var retorno = WSEnvioZALDENEX.CadastrarLaudoSCLV(vistoria, 13, false);
+
+            WSEnvioZALDENEX.CancelarLaudoSCLV(new Usuario { Codigo = 13 }, retorno.NumeroLaudo, retorno.DigitoVerificador, true, 13, MotivoCancelamentoInspecao.Outros, "Vistoria refeita");
+
+            var completo = WSEnvioZALDENEX.ObterLaudoCompletoSCLV(retorno.NumeroLaudo);
+            Assert.Equal(SituacaoLaudo.Cancelado, completo.Situacao);
+            Assert.Equal("Vistoria refeita", completo.Observacao);
+            Assert.Equal("Cancelado", Assert.Single(WSEnvioZALDENEX.ListarLaudoSCLV("LVS0K00", null, DateTime.MinValue, DateTime.MaxValue)).Status);
+            Assert.False(WSEnvioZALDENEX.ObterValidacaoVistoriaSCLV("LVS0K00", null).TemRNC);
+        }
+
+        [Fact]
         public void RegistroQueOServicoNaoConheceEhFalha()
         {
             var retorno = WSEnvioZALDENEX.CadastrarLaudo(Vistoria("LVS1L11", "9BWLVS00000000111", new DateTime(2026, 6, 4)), 13, null);
@@ -163,6 +255,10 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterAnexoLaudo(987654, 1));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.CancelarLaudo(new Usuario(), desconhecido, 13, MotivoCancelamentoInspecao.Outros, "x"));
             Assert.Contains("Nenhum laudo da placa LVS0Z00.", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterUltimoLaudo("LVS0Z00")).Message);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLaudoSCLV(987654, 1));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLaudoCompletoSCLV(987654));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.CancelarLaudoSCLV(new Usuario(), 987654, 1, false, 13, MotivoCancelamentoInspecao.Outros, "x"));
+            Assert.Contains("Veículo não encontrado na base nacional.", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaRENAVAMSCLV("ZZZ9Z99", null, null, "SP")).Message);
             Assert.Contains("Autorização 999 não encontrada.", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ListarEscopoAutorizacao(999)).Message);
         }
     }
