@@ -1,0 +1,246 @@
+// Stand-in of the WSUGC service, for tests and tries; not the real service.
+// Operations of WSEnvioZALDENEX.4.cs.
+using System;
+using System.Linq;
+using System.Text;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
+
+namespace ZenvaTro.PELSATRA.Servicos.Stubs
+{
+    public partial class ServicoWSUGC
+    {
+        public SaidaListarInspecaoCabecalhoCSVSerpro ListarCertificadoAssinarCSV(EntradaListarCertificadoAssinarCSV entrada)
+        {
+            // The call sends the company of the certificates as the request's organ.
+            return new SaidaListarInspecaoCabecalhoCSVSerpro
+            {
+                Certificados = Dados<InspecaoCabecalhoCSVSerpro>("CertificadosAssinar").Where(c => c.Empresa.Codigo == entrada.CodigoOrgao
+                    && Confere(entrada.Placa.Valor, c.Placa) && Confere(entrada.Chassi.Valor, c.Chassi) && Confere(entrada.NumeroCSV, c.Numero)
+                    && (!entrada.ValidaData || NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, c.DataHoraVistoria))).ToArray()
+            };
+        }
+
+        private static bool AutorizacaoVigente(Autorizacao a)
+        {
+            return a.DataValidade >= DateTime.Today;
+        }
+
+        public SaidaListarAutorizacao ListarAutorizacao(EntradaListarAutorizacao entrada)
+        {
+            return new SaidaListarAutorizacao
+            {
+                Autorizacoes = Dados<Autorizacao>("Autorizacoes").Where(a => Confere(entrada.Placa?.Valor, a.Placa?.Valor) && Confere(entrada.Chassi?.Valor, a.Chassi?.Valor)
+                    && (entrada.CodigoAutorizacao == 0 || a.Codigo == entrada.CodigoAutorizacao) && (entrada.MostrarVencidas || AutorizacaoVigente(a))).ToArray()
+            };
+        }
+
+        public SaidaListarEscopoAutorizacao ListarEscopoAutorizacao(EntradaListarEscopoAutorizacao entrada)
+        {
+            var autorizacao = Encontrar(Dados<Autorizacao>("Autorizacoes"), a => a.Codigo == entrada.CodigoAutorizacao, "Autorização " + entrada.CodigoAutorizacao + " não encontrada.");
+            return new SaidaListarEscopoAutorizacao { Escopos = autorizacao.Escopos ?? new Escopo[0] };
+        }
+
+        // A CSV conforms when an autorização in force of the vehicle has an escopo of its tipo.
+        public SaidaOfBoolean ObterConsultaNaoConformidadeCSV(EntradaObterConsultaNaoConformidadeCSV entrada)
+        {
+            return new SaidaOfBoolean
+            {
+                Valor = Dados<Autorizacao>("Autorizacoes").Any(a => Confere(entrada.Placa?.Valor, a.Placa?.Valor) && Confere(entrada.Chassi?.Valor, a.Chassi?.Valor)
+                    && (entrada.CodigoAutorizacao == 0 || a.Codigo == entrada.CodigoAutorizacao) && AutorizacaoVigente(a)
+                    && (a.Escopos ?? new Escopo[0]).Any(e => e.TipoCSV != null && e.TipoCSV.Codigo == entrada.CodigoTipoCSV))
+            };
+        }
+
+        private static int DigitoVistoria(int numero)
+        {
+            return numero % 11 % 10;
+        }
+
+        /// <summary>
+        /// A small PDF-like text of a laudo de vistoria, made from the kept record.
+        /// </summary>
+        private static byte[] DocumentoVistoria(string titulo, int numero, int digito, NumeroPlaca placa, DateTime data, SituacaoLaudo situacao)
+        {
+            return Encoding.UTF8.GetBytes(string.Format("%PDF-1.4\n{0} {1}-{2}\nPlaca {3}\nVistoria {4:yyyy-MM-dd}\nSituação {5}\n%%EOF\n", titulo, numero, digito, placa?.Valor, data, situacao));
+        }
+
+        private InspecaoVistoria LaudoSISCSV(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoVistoria>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo " + numero + "-" + digito + " não encontrado.");
+        }
+
+        private static LaudoCabecalhoDENATRAN CabecalhoDENATRAN(InspecaoVistoria l)
+        {
+            return new LaudoCabecalhoDENATRAN
+            {
+                Numero = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, Placa = l.Placa?.Valor, Chassi = l.Chassi?.Valor,
+                Status = l.Situacao.ToString(), DataHoraVistoria = l.DataInspecao, ECV = l.Empresa
+            };
+        }
+
+        public SaidaGravarLaudoSISCSV GravarLaudoSISCSV(EntradaGravarLaudoSISCSV entrada)
+        {
+            var l = entrada.Vistoria;
+            l.NumeroLaudo = NovoCodigo();
+            l.DigitoVerificador = DigitoVistoria(l.NumeroLaudo);
+            l.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoria>().Add(l);
+            // The tentativas of its consulta BIN that the laudo carries are kept with the organ that sent them.
+            var historico = l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0];
+            Registros<Tuple<int, TentativaConsultaBIN>>().AddRange(historico.Select(t => Tuple.Create(entrada.CodigoOrgao,
+                new TentativaConsultaBIN { CodConsultaBIN = l.ConsultaBIN?.Codigo ?? 0, Chassi = t.Chassi?.Valor, Motor = t.Motor, DataHora = t.DataHora, Numero = t.Tentativa })));
+            return new SaidaGravarLaudoSISCSV
+            {
+                LaudoDENATRAN = new LaudoRetornoDENATRAN
+                {
+                    NumeroLaudo = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, DataHoraEmissao = DateTime.Now, Status = l.Situacao.ToString(),
+                    Laudo = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao), Tentativas = historico.Length
+                }
+            };
+        }
+
+        public SaidaListarLaudoCabecalhoSISCSV ListarLaudoCabecalhoSISCSV(EntradaListarLaudoCabecalhoSISCSV entrada)
+        {
+            return new SaidaListarLaudoCabecalhoSISCSV
+            {
+                Laudos = Registros<InspecaoVistoria>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
+                    .Select(CabecalhoDENATRAN).ToArray()
+            };
+        }
+
+        public SaidaObterUltimoLaudoCabecalho ObterUltimoLaudoCabecalhoSISCSV(EntradaObterUltimoLaudoCabecalho entrada)
+        {
+            return new SaidaObterUltimoLaudoCabecalho
+            {
+                Laudo = CabecalhoDENATRAN(Encontrar(Registros<InspecaoVistoria>().OrderByDescending(l => l.DataInspecao), l => Confere(entrada.Placa?.Valor, l.Placa?.Valor),
+                    "Nenhum laudo da placa " + entrada.Placa?.Valor + "."))
+            };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoSISCSV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoAnexoSISCSV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Anexo do laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public BaseSaida DesativarLaudoSISCSV(EntradaDesativarLaudoSISCV entrada)
+        {
+            var l = LaudoSISCSV(entrada.Vistoria.NumeroLaudo, entrada.Vistoria.DigitoVerificador);
+            l.Situacao = SituacaoLaudo.Cancelado;
+            l.Observacao = entrada.Motivo;
+            return new BaseSaida();
+        }
+
+        public SaidaOfListOfTentativaConsultaBIN ListarTentativasConsultaBIN(EntradaListarTentativaConsultaBIN entrada)
+        {
+            return new SaidaOfListOfTentativaConsultaBIN
+            {
+                Valor = Registros<Tuple<int, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item2.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item2).ToArray()
+            };
+        }
+
+        private InspecaoVistoriaSCLV LaudoSCLV(int numero, int? digito)
+        {
+            return Encontrar(Registros<InspecaoVistoriaSCLV>(), l => l.NumeroLaudoSCLV == numero && Confere(digito, l.DigitoVerificadorSCLV), "Laudo SCLV " + numero + " não encontrado.");
+        }
+
+        public SaidaOfConsultaValidacaoVistoria ObterConsultaNaoConformidadeLaudoSCLV(EntradaObterConsultaNaoConformidadeLaudoSISCSV entrada)
+        {
+            return new SaidaOfConsultaValidacaoVistoria
+            {
+                Valor = new ConsultaValidacaoVistoria
+                {
+                    Codigo = NovoCodigo(), Placa = entrada.Placa, Chassi = entrada.Chassi, DataConsulta = DateTime.Now,
+                    // A RNC is an apontamento of an active laudo SCLV of the vehicle.
+                    TemRNC = Registros<InspecaoVistoriaSCLV>().Any(l => l.Situacao == SituacaoLaudo.Ativo && l.ApontamentoVistoria != null && l.ApontamentoVistoria.Ativo
+                        && Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor))
+                }
+            };
+        }
+
+        // Each consulta is a tentativa of the organ's consulta of the same keys, kept even when it finds no vehicle.
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoLaudoSCLV(EntradaObterConsultaVeiculoLaudoSISCSV entrada)
+        {
+            var chaves = entrada.Placa?.Valor + "|" + entrada.Chassi?.Valor + "|" + entrada.RENAVAM?.Valor;
+            var tentativas = Registros<Tuple<int, string, TentativaConsultaBIN>>();
+            var anteriores = tentativas.Where(t => t.Item1 == entrada.CodigoOrgao && t.Item2 == chaves).Select(t => t.Item3).ToList();
+            var tentativa = new TentativaConsultaBIN
+            {
+                CodConsultaBIN = anteriores.Count > 0 ? anteriores[0].CodConsultaBIN : NovoCodigo(),
+                Chassi = entrada.Chassi?.Valor, DataHora = DateTime.Now, Numero = (short)(anteriores.Count + 1)
+            };
+            tentativas.Add(Tuple.Create(entrada.CodigoOrgao, chaves, tentativa));
+
+            var veiculo = Veiculo(entrada.Placa?.Valor, entrada.Chassi?.Valor, entrada.RENAVAM?.Valor);
+            veiculo.Codigo = tentativa.CodConsultaBIN;
+            return new SaidaOfConsultaVeiculo { Valor = veiculo };
+        }
+
+        public SaidaOfListOfTentativaConsultaBIN ListarTentativasConsultaRENAVAMSCLV(EntradaListarTentativasConsultaRENAVAMSCLV entrada)
+        {
+            return new SaidaOfListOfTentativaConsultaBIN
+            {
+                Valor = Registros<Tuple<int, string, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item3.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item3).ToArray()
+            };
+        }
+
+        public SaidaGravarLaudoSCLV GravarLaudoSCLV(EntradaGravarLaudoSCLV entrada)
+        {
+            var l = entrada.Vistoria;
+            l.NumeroLaudoSCLV = NovoCodigo();
+            l.DigitoVerificadorSCLV = DigitoVistoria(l.NumeroLaudoSCLV);
+            l.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoriaSCLV>().Add(l);
+            return new SaidaGravarLaudoSCLV
+            {
+                LaudoSCLV = new LaudoRetornoSCLV
+                {
+                    NumeroLaudo = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, DataHoraEmissao = DateTime.Now, DataValidade = l.DataVencimento,
+                    Status = l.Situacao.ToString(), Laudo = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao),
+                    Tentativas = (l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0]).Length
+                }
+            };
+        }
+
+        public SaidaListarLaudoCabecalhoSCLV ListarLaudoCabecalhoSCLV(EntradaListarLaudoCabecalhoSCLV entrada)
+        {
+            return new SaidaListarLaudoCabecalhoSCLV
+            {
+                Laudos = Registros<InspecaoVistoriaSCLV>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor)
+                    && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
+                    .Select(l => new LaudoCabecalhoSCLV
+                    {
+                        Numero = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, Placa = l.Placa?.Valor, Chassi = l.Chassi?.Valor,
+                        Status = l.Situacao.ToString(), DataHoraVistoria = l.DataInspecao, CodApontamentoVistoria = l.ApontamentoVistoria?.Codigo ?? 0
+                    }).ToArray()
+            };
+        }
+
+        public SaidaObterLaudoSISCSV ObterLaudoSCLV(EntradaObterLaudoSISCSV entrada)
+        {
+            var l = LaudoSCLV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao) };
+        }
+
+        public SaidaObterLaudoCompletoSCLV ObterLaudoCompletoSCLV(EntradaLaudoCompletoSCLV entrada)
+        {
+            return new SaidaObterLaudoCompletoSCLV { Inspecao = LaudoSCLV(entrada.CodigoLaudo, null) };
+        }
+
+        public BaseSaida DesativarLaudoSCLV(EntradaDesativarLaudoSCLV entrada)
+        {
+            var l = LaudoSCLV(entrada.Numero, entrada.Digito);
+            l.Situacao = SituacaoLaudo.Cancelado;
+            l.Observacao = entrada.Motivo;
+            return new BaseSaida();
+        }
+    }
+}
