@@ -8,5 +8,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     public partial class SaidaInspecaoCSVNovoExpress : BaseSaida {
+        
+        private InspecaoCSVSerpro cSVField;
+
+        public InspecaoCSVSerpro CSV {
+            get {
+                return this.cSVField;
+            }
+            set {
+                this.cSVField = value;
+            }
+        }
     }
 }

@@ -669,6 +669,7 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         private InspecaoTesteCodigo[] testeCodigosField;
         
         private bool inspecionadoForaBahiaField;
+
         
         public InspecaoMovel InspecaoMovel {
             get {
@@ -813,6 +814,7 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
                 this.inspecionadoForaBahiaField = value;
             }
         }
+
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
@@ -883,6 +885,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         private InspecaoTesteCodigo[] testeCodigosField;
         
         private string numeroReinspecaoField;
+        
+        private Autorizacao autorizacaoField;
         
         public bool EnviadaSITL {
             get {
@@ -1160,6 +1164,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.numeroReinspecaoField = value;
+            }
+        }
+        
+        public Autorizacao Autorizacao {
+            get {
+                return this.autorizacaoField;
+            }
+            set {
+                this.autorizacaoField = value;
             }
         }
     }

@@ -1,0 +1,144 @@
+// Stand-in of the WSUGC service, for tests and tries; not the real service.
+// Operations of WSEnvioZALDENEX.5.cs.
+using System;
+using System.Linq;
+using System.Text;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
+
+namespace ZenvaTro.PELSATRA.Servicos.Stubs
+{
+    public partial class ServicoWSUGC
+    {
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoCSV(EntradaObterConsultaVeiculoCSV entrada)
+        {
+            return new SaidaOfConsultaVeiculo { Valor = VeiculoPorPlacaOuChassi(entrada.Placa, entrada.Chassi) };
+        }
+
+        public SaidaOfInspecaoCSV GravarCSV(EntradaGravarCSV entrada)
+        {
+            var csv = entrada.CSV;
+            csv.Codigo = csv.NumeroCSV = NovoCodigo();
+            csv.DigitoVerificadorCSV = csv.NumeroCSV % 10;
+            Registros<InspecaoCSV>().Add(csv);
+            return new SaidaOfInspecaoCSV { Valor = csv };
+        }
+
+        public SaidaListarCSV ListarCSV(EntradaListarCSV entrada)
+        {
+            return new SaidaListarCSV
+            {
+                CSVs = Registros<InspecaoCSV>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                    && (entrada.CodigoCSV == 0 || c.Codigo == entrada.CodigoCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
+            };
+        }
+
+        public SaidaObterCSV ObterCSV(EntradaObterCSV entrada)
+        {
+            return new SaidaObterCSV { CSV = CSVPorNumero(entrada.NumeroCSV, entrada.DigitoVerificador) };
+        }
+
+        public SaidaObterCSVBinario ObterCSVBinario(EntradaObterCSVBinario entrada)
+        {
+            var csv = CSVPorNumero(entrada.NumeroCSV, entrada.DigitoVerificador);
+            return new SaidaObterCSVBinario { Binario = Impresso("CSV " + csv.NumeroCSV + "-" + csv.DigitoVerificadorCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
+        }
+
+        public BaseSaida DesativarCSV(EntradaDesativarCSV entrada)
+        {
+            var csv = CSVPorNumero(entrada.Numero, entrada.Digito);
+            csv.Situacao = SituacaoCSV.Cancelado;
+            csv.Observacao = entrada.Motivo;
+            return new BaseSaida();
+        }
+
+        public SaidaOfInspecaoCSVSerpro GravarCSVNovo(EntradaGravarCSVNovo entrada)
+        {
+            var csv = entrada.CSV;
+            csv.Codigo = NovoCodigo();
+            csv.NumeroCSV = csv.Codigo.ToString("D9");
+            Registros<InspecaoCSVSerpro>().Add(csv);
+            return new SaidaOfInspecaoCSVSerpro { Valor = csv };
+        }
+
+        /// <summary>
+        /// Keeps the express input as a new CSV, as GravarCSVNovo does, and answers with it.
+        /// </summary>
+        public SaidaInspecaoCSVNovoExpress GravarCSVNovoExpress(EntradaOfEntradaInspecaoCSVNovoExpress entrada)
+        {
+            var e = entrada.Valor;
+            var csv = new InspecaoCSVSerpro
+            {
+                CodInspecao = e.CodigoInspecaoZALDENEX, DataInspecao = e.DataInspecao, DataVencimento = e.DataVencimento, Observacao = e.Observacao,
+                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = e.Placa }, Chassi = new NumeroChassi { Valor = e.Chassi } }
+            };
+            return new SaidaInspecaoCSVNovoExpress { CSV = GravarCSVNovo(new EntradaGravarCSVNovo { CSV = csv }).Valor };
+        }
+
+        public SaidaListarCSVNovo ListarCSVNovo(EntradaListarCSVNovo entrada)
+        {
+            return new SaidaListarCSVNovo
+            {
+                CSVs = Registros<InspecaoCSVSerpro>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                    && Confere(entrada.CodigoCSV, c.NumeroCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
+            };
+        }
+
+        public SaidaObterCSVNovo ObterCSVNovo(EntradaOfString entrada)
+        {
+            return new SaidaObterCSVNovo { CSV = CSVNovoPorNumero(entrada.Valor, null) };
+        }
+
+        public SaidaObterCSVBinario ObterCSVNovoBinario(EntradaObterCSVNovoBinario entrada)
+        {
+            var csv = CSVNovoPorNumero(entrada.NumeroCSV, null);
+            return new SaidaObterCSVBinario { Binario = Impresso("CSV " + csv.NumeroCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
+        }
+
+        public SaidaOfInspecaoCSVSerpro ConsultarCSVPorNumero(EntradaConsultarCSVPdfPorNumero entrada)
+        {
+            return new SaidaOfInspecaoCSVSerpro { Valor = CSVNovoPorNumero(entrada.NumeroCSV, entrada.Chassi) };
+        }
+
+        public SaidaOfArrayOfByte ConsultarCSVPdfPorNumero(EntradaConsultarCSVPdfPorNumero entrada)
+        {
+            var csv = CSVNovoPorNumero(entrada.NumeroCSV, entrada.Chassi);
+            return new SaidaOfArrayOfByte { Valor = Impresso((entrada.Legado ? "CSV (modelo legado) " : "CSV ") + csv.NumeroCSV, csv, csv.Situacao) };
+        }
+
+        private static ConsultaVeiculo VeiculoPorPlacaOuChassi(NumeroPlaca placa, NumeroChassi chassi)
+        {
+            if (string.IsNullOrEmpty(placa?.Valor) && string.IsNullOrEmpty(chassi?.Valor))
+                throw new ArgumentException("Informe a placa ou o chassi do veículo.");
+            return Veiculo(placa?.Valor, chassi?.Valor, null);
+        }
+
+        private static bool DoVeiculo(Inspecao inspecao, NumeroPlaca placa, NumeroChassi chassi)
+        {
+            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor);
+        }
+
+        private InspecaoCSV CSVPorNumero(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoCSV>(), c => c.NumeroCSV == numero && c.DigitoVerificadorCSV == digito, "CSV " + numero + "-" + digito + " não encontrado.");
+        }
+
+        private InspecaoCSVSerpro CSVNovoPorNumero(string numero, string chassi)
+        {
+            return Encontrar(Registros<InspecaoCSVSerpro>(), c => c.NumeroCSV == numero && Confere(chassi, c.Veiculo?.Chassi?.Valor), "CSV " + numero + " não encontrado.");
+        }
+
+        private static byte[] Impresso(string titulo, Inspecao inspecao, params object[] linhas)
+        {
+            return Impresso(titulo, inspecao.Veiculo?.Placa?.Valor, inspecao.Veiculo?.Chassi?.Valor, inspecao.DataInspecao, linhas);
+        }
+
+        /// <summary>
+        /// A PDF-like document: its title, the vehicle, the date and the other lines given, in UTF-8.
+        /// </summary>
+        private static byte[] Impresso(string titulo, string placa, string chassi, DateTime data, params object[] linhas)
+        {
+            var texto = new object[] { "%PDF-1.4", titulo, "Placa: " + placa, "Chassi: " + chassi, "Data: " + data.ToString("dd/MM/yyyy") }.Concat(linhas).Concat(new[] { "%%EOF" });
+            return Encoding.UTF8.GetBytes(string.Join("\n", texto));
+        }
+    }
+}
