@@ -105,6 +105,25 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return new SaidaOfArrayOfByte { Valor = Impresso((entrada.Legado ? "CSV (modelo legado) " : "CSV ") + csv.NumeroCSV, csv, csv.Situacao) };
         }
 
+        public SaidaObterAutorizacaoBinario ObterAutorizacaoBinario(EntradaObterAutorizacaoBinario entrada)
+        {
+            var autorizacao = Encontrar(Dados<Autorizacao>("Autorizacoes"), a => a.Codigo == entrada.NumeroAutorizacao, "Autorização " + entrada.NumeroAutorizacao + " não encontrada.");
+            return new SaidaObterAutorizacaoBinario
+            {
+                Binario = Impresso("Autorização " + autorizacao.Codigo, autorizacao.Placa?.Valor, autorizacao.Chassi?.Valor, autorizacao.DataCadastro, autorizacao.Descricao, "Validade: " + autorizacao.DataValidade.ToString("dd/MM/yyyy"))
+            };
+        }
+
+        public SaidaOfArrayOfByte ObterPdfAutorizacaoPreviaCSV(EntradaObterPdfAutorizacaoPreviaCSV entrada)
+        {
+            var autorizacao = Encontrar(Dados<AutorizacaoPreviaCSV>("AutorizacoesPreviasCSV"), a => a.NumeroAutorizacao == entrada.NumeroAutorizacao,
+                "Autorização prévia " + entrada.NumeroAutorizacao + " não encontrada.");
+            return new SaidaOfArrayOfByte
+            {
+                Valor = Impresso("Autorização prévia de CSV " + autorizacao.NumeroAutorizacao, autorizacao.Placa, autorizacao.Chassi, autorizacao.DataValidade, autorizacao.NomeResponsavel)
+            };
+        }
+
         private static ConsultaVeiculo VeiculoPorPlacaOuChassi(NumeroPlaca placa, NumeroChassi chassi)
         {
             if (string.IsNullOrEmpty(placa?.Valor) && string.IsNullOrEmpty(chassi?.Valor))

@@ -160,6 +160,27 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void ObterBinarioAutorizacaoDaBase()
+        {
+            var texto = Texto(WSEnvioZALDENEX.ObterBinarioAutorizacao(502));
+
+            Assert.StartsWith("%PDF", texto);
+            Assert.Contains("Autorização 502", texto);
+            Assert.Contains("DEF4G56", texto);
+            Assert.Contains("Inclusão de engate", texto);
+        }
+
+        [Fact]
+        public void ObterPdfAutorizacaoPreviaCSVDaBase()
+        {
+            var texto = Texto(WSEnvioZALDENEX.ObterPdfAutorizacaoPreviaCSV("AP2026000102"));
+
+            Assert.Contains("AP2026000102", texto);
+            Assert.Contains("HIJ7K89", texto);
+            Assert.Contains("Bruno Lima", texto);
+        }
+
+        [Fact]
         public void RegistroQueOServicoNaoConheceEFalha()
         {
             var csv = CSV("KSV6A10", "9BWKSV00000000610", new DateTime(2031, 2, 15));
@@ -171,6 +192,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterCSVNovo("KSV6A10"));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterCSVBinario("KSV6A10", true));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ConsultarCSVPdfPorNumero(7, "KSV6A10", null, false));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterBinarioAutorizacao(599));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterPdfAutorizacaoPreviaCSV("AP2026000199"));
             Assert.Contains("Veículo não encontrado", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSV("KSV6A10", null)).Message);
         }
 
