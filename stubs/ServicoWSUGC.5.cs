@@ -14,6 +14,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return new SaidaOfConsultaVeiculo { Valor = VeiculoPorPlacaOuChassi(entrada.Placa, entrada.Chassi) };
         }
 
+        public SaidaOfConsultaVeiculo ObterConsultaVeiculoCVCCPSV(EntradaObterConsultaVeiculoCVCCPSV entrada)
+        {
+            return new SaidaOfConsultaVeiculo { Valor = VeiculoPorPlacaOuChassi(entrada.Placa, entrada.Chassi) };
+        }
+
         public SaidaOfInspecaoCSV GravarCSV(EntradaGravarCSV entrada)
         {
             var csv = entrada.CSV;
@@ -124,6 +129,50 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             };
         }
 
+        public SaidaGravarCVC GravarCVC(EntradaGravarCVC entrada)
+        {
+            var cvc = entrada.CVC;
+            cvc.Codigo = cvc.NumeroCVC = NovoCodigo();
+            cvc.DigitoVerificadorCVC = cvc.NumeroCVC % 10;
+            Registros<InspecaoCVC>().Add(cvc);
+            // The certificate is issued when the aceite goes with it.
+            return new SaidaGravarCVC
+            {
+                CertificadoSITL = new CVCRetornoSITL
+                {
+                    NumeroCVC = cvc.NumeroCVC, DigitoVerificador = cvc.DigitoVerificadorCVC, DataHoraEmissao = DateTime.Now, DataValidade = cvc.DataVencimento,
+                    Situacao = cvc.Situacao, CVC = entrada.EnviarAceite ? ImpressoCVC(cvc) : null
+                }
+            };
+        }
+
+        public SaidaListarCVCCabecalho ListarCVC(EntradaListarCVCCabecalho entrada)
+        {
+            return new SaidaListarCVCCabecalho { CVCs = Registros<InspecaoCVC>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
+        }
+
+        public SaidaObterCVC ObterCVC(EntradaObterCVC entrada)
+        {
+            return new SaidaObterCVC { Binario = ImpressoCVC(CVCPorNumero(entrada.CodigoCVC, entrada.DigitoVerificador)) };
+        }
+
+        public BaseSaida DesativarCVC(EntradaDesativarCVC entrada)
+        {
+            CVCPorNumero(entrada.Numero, entrada.Digito).Situacao = SituacaoCVC.Cancelado;
+            return new BaseSaida();
+        }
+
+        /// <summary>
+        /// Whether an active CVC of the vehicle carries a não conformidade.
+        /// </summary>
+        public SaidaOfBoolean ObterConsultaNaoConformidadeCVC(EntradaObterConsultaNaoConformidadeCVC entrada)
+        {
+            return new SaidaOfBoolean
+            {
+                Valor = Registros<InspecaoCVC>().Any(c => c.Situacao == SituacaoCVC.Ativo && c.NumeroNaoConformidade.HasValue && DoVeiculo(c, entrada.Placa, entrada.Chassi))
+            };
+        }
+
         private static ConsultaVeiculo VeiculoPorPlacaOuChassi(NumeroPlaca placa, NumeroChassi chassi)
         {
             if (string.IsNullOrEmpty(placa?.Valor) && string.IsNullOrEmpty(chassi?.Valor))
@@ -144,6 +193,16 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         private InspecaoCSVSerpro CSVNovoPorNumero(string numero, string chassi)
         {
             return Encontrar(Registros<InspecaoCSVSerpro>(), c => c.NumeroCSV == numero && Confere(chassi, c.Veiculo?.Chassi?.Valor), "CSV " + numero + " não encontrado.");
+        }
+
+        private InspecaoCVC CVCPorNumero(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoCVC>(), c => c.NumeroCVC == numero && c.DigitoVerificadorCVC == digito, "CVC " + numero + "-" + digito + " não encontrado.");
+        }
+
+        private static byte[] ImpressoCVC(InspecaoCVC cvc)
+        {
+            return Impresso("CVC " + cvc.NumeroCVC + "-" + cvc.DigitoVerificadorCVC, cvc, cvc.Situacao);
         }
 
         private static byte[] Impresso(string titulo, Inspecao inspecao, params object[] linhas)

@@ -26,6 +26,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             return WSEnvioZALDENEX.CadastraCSVNovo(new InspecaoCSVSerpro { Veiculo = Veiculo(placa, chassi), DataInspecao = data, Autorizacao = autorizacao == 0 ? null : new Autorizacao { Codigo = autorizacao } }, 11);
         }
 
+        private static CVCRetornoSITL CVC(string placa, string chassi, DateTime data, int? naoConformidade = null, bool aceite = true)
+        {
+            return WSEnvioZALDENEX.CadastraCVC(new InspecaoCVC { Veiculo = Veiculo(placa, chassi), DataInspecao = data, DataVencimento = data.AddYears(1), NumeroNaoConformidade = naoConformidade }, 11, aceite);
+        }
+
         private static string Texto(byte[] binario)
         {
             return Encoding.UTF8.GetString(binario);
@@ -36,6 +41,13 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         {
             Assert.Equal("9BD17164LB5123456", WSEnvioZALDENEX.ObterConsultaBINCSV("DEF4G56", null).Chassi);
             Assert.Equal("HIJ7K89", WSEnvioZALDENEX.ObterConsultaBINCSV("ABC1D23", "9BM958074EB987654").Placa);
+        }
+
+        [Fact]
+        public void ConsultaVeiculoCVCPorPlacaOuChassi()
+        {
+            Assert.Equal("M.BENZ/ATEGO 1719", WSEnvioZALDENEX.ConsultaVeiculoCVC("HIJ7K89", null).MarcaModelo);
+            Assert.Equal("ABC1D23", WSEnvioZALDENEX.ConsultaVeiculoCVC("", "9BWZZZ377VT004251").Placa);
         }
 
         [Fact]
@@ -181,6 +193,65 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void CadastraCVCEmiteOCertificadoComOAceite()
+        {
+            var comAceite = CVC("KCV1A10", "9BWKCV00000000110", new DateTime(2031, 2, 9));
+            var semAceite = CVC("KCV1A10", "9BWKCV00000000110", new DateTime(2031, 2, 10), aceite: false);
+
+            Assert.NotEqual(comAceite.NumeroCVC, semAceite.NumeroCVC);
+            Assert.Equal(new DateTime(2032, 2, 9), comAceite.DataValidade);
+            Assert.Contains("KCV1A10", Texto(comAceite.CVC));
+            Assert.Null(semAceite.CVC);
+        }
+
+        [Fact]
+        public void ObterCVCPeloNumeroEDigito()
+        {
+            var cvc = CVC("KCV2A10", "9BWKCV00000000210", new DateTime(2031, 2, 11));
+
+            var texto = Texto(WSEnvioZALDENEX.ObterCVC(cvc.NumeroCVC, cvc.DigitoVerificador));
+
+            Assert.Contains("CVC " + cvc.NumeroCVC + "-" + cvc.DigitoVerificador, texto);
+            Assert.Contains("KCV2A10", texto);
+        }
+
+        [Fact]
+        public void ListarCVCFiltraPorVeiculoEPeriodo()
+        {
+            CVC("KCV3A10", "9BWKCV00000000310", new DateTime(2031, 3, 10));
+            CVC("KCV4A10", "9BWKCV00000000410", new DateTime(2031, 6, 10));
+
+            Assert.Equal("9BWKCV00000000310", Assert.Single(WSEnvioZALDENEX.ListarCVC("KCV3A10", null, Inicio2031, Fim2031)).Veiculo.Chassi.Valor);
+            Assert.Equal("KCV4A10", Assert.Single(WSEnvioZALDENEX.ListarCVC(null, "9BWKCV00000000410", Inicio2031, Fim2031)).Veiculo.Placa.Valor);
+            Assert.Empty(WSEnvioZALDENEX.ListarCVC("KCV4A10", null, Inicio2031, new DateTime(2031, 5, 31)));
+        }
+
+        [Fact]
+        public void CancelarCVCMarcaCancelado()
+        {
+            var emitido = CVC("KCV5A10", "9BWKCV00000000510", new DateTime(2031, 2, 12));
+            var cvc = Assert.Single(WSEnvioZALDENEX.ListarCVC("KCV5A10", null, Inicio2031, Fim2031));
+
+            WSEnvioZALDENEX.CancelarCVC(new Usuario { Codigo = 1 }, cvc, 11, MotivoCancelamentoInspecao.Outros);
+
+            Assert.Equal(SituacaoCVC.Cancelado, Assert.Single(WSEnvioZALDENEX.ListarCVC("KCV5A10", null, Inicio2031, Fim2031)).Situacao);
+            Assert.Contains("Cancelado", Texto(WSEnvioZALDENEX.ObterCVC(emitido.NumeroCVC, emitido.DigitoVerificador)));
+        }
+
+        [Fact]
+        public void ObterValidacaoCVCApontaNaoConformidadeDeCVCAtivo()
+        {
+            CVC("KCV6A10", "9BWKCV00000000610", new DateTime(2031, 2, 13));
+            CVC("KCV7A10", "9BWKCV00000000710", new DateTime(2031, 2, 14), naoConformidade: 77);
+
+            Assert.False(WSEnvioZALDENEX.ObterValidacaoCVC("KCV6A10", null));
+            Assert.True(WSEnvioZALDENEX.ObterValidacaoCVC(null, "9BWKCV00000000710"));
+
+            WSEnvioZALDENEX.CancelarCVC(new Usuario(), Assert.Single(WSEnvioZALDENEX.ListarCVC("KCV7A10", null, Inicio2031, Fim2031)), 11, MotivoCancelamentoInspecao.Outros);
+            Assert.False(WSEnvioZALDENEX.ObterValidacaoCVC("KCV7A10", "9BWKCV00000000710"));
+        }
+
+        [Fact]
         public void RegistroQueOServicoNaoConheceEFalha()
         {
             var csv = CSV("KSV6A10", "9BWKSV00000000610", new DateTime(2031, 2, 15));
@@ -194,17 +265,23 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ConsultarCSVPdfPorNumero(7, "KSV6A10", null, false));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterBinarioAutorizacao(599));
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterPdfAutorizacaoPreviaCSV("AP2026000199"));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterCVC(csv.NumeroCSV, csv.DigitoVerificadorCSV));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.CancelarCVC(new Usuario(), new InspecaoCVC { NumeroCVC = csv.NumeroCSV }, 11, MotivoCancelamentoInspecao.Outros));
             Assert.Contains("Veículo não encontrado", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSV("KSV6A10", null)).Message);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ConsultaVeiculoCVC("DEF4G56", "9BWZZZ377VT004251"));
         }
 
         [Fact]
         public void FiltroVazioNaoFiltraEConsultaSemChaveFalha()
         {
             var csv = CSV("KSV7A10", "9BWKSV00000000710", new DateTime(2030, 4, 1));
+            var cvc = CVC("KCV8A10", "9BWKCV00000000810", new DateTime(2030, 4, 1));
             var dia = new DateTime(2030, 4, 1);
 
             Assert.Contains(WSEnvioZALDENEX.ListarCSV(dia, dia, 0, 0, "", ""), c => c.Codigo == csv.Codigo);
+            Assert.Contains(WSEnvioZALDENEX.ListarCVC("", null, dia, dia), c => c.NumeroCVC == cvc.NumeroCVC);
             Assert.Contains("Informe a placa ou o chassi", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSV("", null)).Message);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ConsultaVeiculoCVC(null, ""));
         }
     }
 }

@@ -669,7 +669,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         private InspecaoTesteCodigo[] testeCodigosField;
         
         private bool inspecionadoForaBahiaField;
-
+        
+        private System.Nullable<int> numeroNaoConformidadeField;
         
         public InspecaoMovel InspecaoMovel {
             get {
@@ -814,7 +815,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
                 this.inspecionadoForaBahiaField = value;
             }
         }
-
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> NumeroNaoConformidade {
+            get {
+                return this.numeroNaoConformidadeField;
+            }
+            set {
+                this.numeroNaoConformidadeField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
