@@ -681,6 +681,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         
         private bool inspecionadoForaBahiaField;
         
+        private System.Nullable<int> numeroNaoConformidadeField;
+        
         public InspecaoMovel InspecaoMovel {
             get {
                 return this.inspecaoMovelField;
@@ -824,6 +826,16 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
                 this.inspecionadoForaBahiaField = value;
             }
         }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> NumeroNaoConformidade {
+            get {
+                return this.numeroNaoConformidadeField;
+            }
+            set {
+                this.numeroNaoConformidadeField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
@@ -894,6 +906,8 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
         private InspecaoTesteCodigo[] testeCodigosField;
         
         private string numeroReinspecaoField;
+        
+        private Autorizacao autorizacaoField;
         
         public bool EnviadaSITL {
             get {
@@ -1171,6 +1185,15 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX {
             }
             set {
                 this.numeroReinspecaoField = value;
+            }
+        }
+        
+        public Autorizacao Autorizacao {
+            get {
+                return this.autorizacaoField;
+            }
+            set {
+                this.autorizacaoField = value;
             }
         }
     }
