@@ -1,0 +1,118 @@
+// Stand-in of the WSUGC service, for tests and tries; not the real service.
+// Operations of WSEnvioZALDENEX.7.cs.
+using System;
+using System.Linq;
+using System.Text;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
+
+namespace ZenvaTro.PELSATRA.Servicos.Stubs
+{
+    public partial class ServicoWSUGC
+    {
+        public SaidaGravarLaudoSISLIT GravarLaudoSISLIT(EntradaGravarLaudoSISLIT entrada)
+        {
+            var laudo = entrada.InspecaoLaudoSISLIT;
+            laudo.Codigo = NovoCodigo();
+            laudo.NumeroLaudo = NovoCodigo();
+            laudo.DigitoVerificador = DigitoMod11(laudo.NumeroLaudo);
+            laudo.Situacao = SituacaoLaudoSISLIT.Ativo;
+            Registros<InspecaoLaudoSISLIT>().Add(laudo);
+            return new SaidaGravarLaudoSISLIT { Laudo = laudo };
+        }
+
+        public SaidaListarLaudoSISLIT ListarLaudoSISLIT(EntradaListarLaudoSISLIT entrada)
+        {
+            return new SaidaListarLaudoSISLIT
+            {
+                Laudos = Registros<InspecaoLaudoSISLIT>().Where(l => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, l)
+                    && Confere(entrada.NumeroSISLIT, l.NumeroLaudo)).ToArray()
+            };
+        }
+
+        public SaidaObterLaudoSISLIT ObterLaudoSISLIT(EntradaObterLaudoSISLIT entrada)
+        {
+            var laudo = LaudoSISLIT(entrada.NumeroLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISLIT { Binario = new LaudoSISLITBinario { Numero = laudo.NumeroLaudo, Binario = DocumentoDeInspecao("Laudo SISLIT", laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo) } };
+        }
+
+        public BaseSaida DesativarLaudoSISLIT(EntradaDesativarLaudoSISLIT entrada)
+        {
+            LaudoSISLIT(entrada.NumeroLaudo, entrada.DigitoVerificador).Situacao = SituacaoLaudoSISLIT.Cancelado;
+            return new BaseSaida();
+        }
+
+        public SaidaGravarLITDAERRS GravarLITDAERRS(EntradaGravarLITDAERRS entrada)
+        {
+            var lit = entrada.InspecaoLITDAERRS;
+            lit.Codigo = NovoCodigo();
+            lit.NumeroLaudo = NovoCodigo();
+            lit.DigitoVerificador = DigitoMod11(lit.NumeroLaudo);
+            lit.Situacao = SituacaoLITDAERRS.Ativo;
+            Registros<InspecaoLITDAERRS>().Add(lit);
+            return new SaidaGravarLITDAERRS { Laudo = lit };
+        }
+
+        public SaidaListarLITDAERRS ListarLITDAERRS(EntradaListarLITDAERRS entrada)
+        {
+            return new SaidaListarLITDAERRS
+            {
+                Laudos = Registros<InspecaoLITDAERRS>().Where(l => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, l)
+                    && Confere(entrada.NumeroLITDAERRS, l.NumeroLaudo)).ToArray()
+            };
+        }
+
+        public SaidaObterLITDAERRS ObterLITDAERRS(EntradaObterLITDAERRS entrada)
+        {
+            return new SaidaObterLITDAERRS { LIT = LITDAERRS(l => l.Codigo == entrada.Codigo, "LIT DAER-RS de código " + entrada.Codigo) };
+        }
+
+        public SaidaObterLITDAERRSBinario ObterLITDAERRSBinario(EntradaObterLITDAERRSBinario entrada)
+        {
+            var lit = LITDAERRS(l => l.NumeroLaudo == entrada.NumeroLaudo, "LIT DAER-RS " + entrada.NumeroLaudo);
+            return new SaidaObterLITDAERRSBinario { Binario = new LITDAERRSBinario { Numero = lit.NumeroLaudo, Binario = DocumentoDeInspecao("LIT DAER-RS", lit.NumeroLaudo + "-" + lit.DigitoVerificador, lit) } };
+        }
+
+        public BaseSaida DesativarLITDAERRS(EntradaDesativarLITDAERRS entrada)
+        {
+            var lit = LITDAERRS(l => l.Codigo == entrada.Codigo, "LIT DAER-RS de código " + entrada.Codigo);
+            lit.Situacao = SituacaoLITDAERRS.Cancelado;
+            lit.Observacao = entrada.Observacao;
+            return new BaseSaida();
+        }
+
+        private InspecaoLaudoSISLIT LaudoSISLIT(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoLaudoSISLIT>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo SISLIT " + numero + "-" + digito + " não encontrado.");
+        }
+
+        private InspecaoLITDAERRS LITDAERRS(Func<InspecaoLITDAERRS, bool> condicao, string nome)
+        {
+            return Encontrar(Registros<InspecaoLITDAERRS>(), condicao, nome + " não encontrado.");
+        }
+
+        /// <summary>
+        /// A small PDF-like text of a kept inspection: its title, number, plate and date.
+        /// </summary>
+        private static byte[] DocumentoDeInspecao(string titulo, string numero, Inspecao inspecao)
+        {
+            return Encoding.UTF8.GetBytes("%PDF-1.4\n" + titulo + " " + numero + "\nPlaca " + inspecao.Veiculo?.Placa?.Valor
+                + "\nData " + inspecao.DataInspecao.ToString("dd/MM/yyyy") + "\n%%EOF\n");
+        }
+
+        /// <summary>
+        /// The check digit of a number: the number mod 11, with 10 taken as 0.
+        /// </summary>
+        private static int DigitoMod11(int numero)
+        {
+            return numero % 11 % 10;
+        }
+
+        /// <summary>
+        /// Whether an inspection matches the plate, chassi and period filters that are set.
+        /// </summary>
+        private static bool ConfereVeiculoEPeriodo(NumeroPlaca placa, NumeroChassi chassi, DateTime? inicio, DateTime? fim, Inspecao inspecao)
+        {
+            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor) && NoPeriodo(inicio, fim, inspecao.DataInspecao);
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Text;
+using Xunit;
+using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
+
+namespace ZenvaTro.PELSATRA.Servicos.Tests
+{
+    public class LaudosCPSVDescontaminacaoTests
+    {
+        private static readonly DateTime Janeiro = new DateTime(2026, 1, 1), Marco = new DateTime(2026, 3, 31), Dezembro = new DateTime(2026, 12, 31);
+
+        [Fact]
+        public void LaudoSISLITCadastraListaObtemEDesativa()
+        {
+            var a = WSEnvioZALDENEX.CadastrarLaudoSISLIT(new InspecaoLaudoSISLIT { Veiculo = Veiculo("SIS7A01", "9BWSIS00000000001"), DataInspecao = new DateTime(2026, 2, 10) }, 11);
+            var b = WSEnvioZALDENEX.CadastrarLaudoSISLIT(new InspecaoLaudoSISLIT { Veiculo = Veiculo("SIS7A02", "9BWSIS00000000002"), DataInspecao = new DateTime(2026, 6, 15) }, 11);
+
+            Assert.Equal(b.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudoSISLIT("SIS7A02", null, null, null, null)).NumeroLaudo);
+            Assert.Equal(a.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudoSISLIT("", "9BWSIS00000000001", Janeiro, Marco, null)).NumeroLaudo);
+            Assert.Equal(a.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudoSISLIT(null, null, null, null, a.NumeroLaudo)).NumeroLaudo);
+            Assert.Empty(WSEnvioZALDENEX.ListarLaudoSISLIT("SIS7A02", null, Janeiro, Marco, null));
+
+            var binario = WSEnvioZALDENEX.ObterLaudoSISLIT(b.NumeroLaudo, b.DigitoVerificador);
+            Assert.Equal(b.NumeroLaudo, binario.Numero);
+            Assert.Contains("SIS7A02", Encoding.UTF8.GetString(binario.Binario));
+
+            WSEnvioZALDENEX.DesativarLaudoSISLIT(b.NumeroLaudo, b.DigitoVerificador, null, new UsuarioPortal { Codigo = 12 }, MotivoCancelamentoInspecao.ErroDigitacao);
+            Assert.Equal(SituacaoLaudoSISLIT.Cancelado, WSEnvioZALDENEX.ListarLaudoSISLIT("SIS7A02", null, null, null, null).Single().Situacao);
+            Assert.Equal(SituacaoLaudoSISLIT.Ativo, WSEnvioZALDENEX.ListarLaudoSISLIT("SIS7A01", null, null, null, null).Single().Situacao);
+        }
+
+        [Fact]
+        public void LITDAERRSCadastraListaObtemEDesativa()
+        {
+            var a = WSEnvioZALDENEX.CadastrarLITDAERRS(new InspecaoLITDAERRS { Veiculo = Veiculo("LIT7D01", "9BWLIT00000000001"), DataInspecao = new DateTime(2026, 2, 1), NumeroFrota = "F-1" }, 11);
+            var b = WSEnvioZALDENEX.CadastrarLITDAERRS(new InspecaoLITDAERRS { Veiculo = Veiculo("LIT7D02", "9BWLIT00000000002"), DataInspecao = new DateTime(2026, 8, 1), NumeroFrota = "F-2" }, 11);
+
+            Assert.Equal(b.Codigo, Assert.Single(WSEnvioZALDENEX.ListarLITDAERRS(null, "9BWLIT00000000002", null, null, null)).Codigo);
+            Assert.Equal(a.Codigo, Assert.Single(WSEnvioZALDENEX.ListarLITDAERRS("LIT7D01", "", Janeiro, Marco, a.NumeroLaudo)).Codigo);
+            Assert.Empty(WSEnvioZALDENEX.ListarLITDAERRS("LIT7D01", null, null, null, b.NumeroLaudo));
+
+            Assert.Equal("F-2", WSEnvioZALDENEX.ObterLITDAERRS(b.Codigo).NumeroFrota);
+            var binario = WSEnvioZALDENEX.ObterLITDAERRSBinario(b.NumeroLaudo);
+            Assert.Equal(b.NumeroLaudo, binario.Numero);
+            Assert.Contains("LIT7D02", Encoding.UTF8.GetString(binario.Binario));
+
+            WSEnvioZALDENEX.DesativarLITDAERRS(b.Codigo, "Placa trocada", 12, MotivoCancelamentoInspecao.ErroDigitacao);
+            var desativado = WSEnvioZALDENEX.ObterLITDAERRS(b.Codigo);
+            Assert.Equal(SituacaoLITDAERRS.Cancelado, desativado.Situacao);
+            Assert.Equal("Placa trocada", desativado.Observacao);
+            Assert.Equal(SituacaoLITDAERRS.Ativo, WSEnvioZALDENEX.ObterLITDAERRS(a.Codigo).Situacao);
+        }
+
+        private static InspecaoVeiculo Veiculo(string placa, string chassi)
+        {
+            return new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = placa }, Chassi = new NumeroChassi { Valor = chassi } };
+        }
+    }
+}
