@@ -41,6 +41,50 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return new BaseSaida();
         }
 
+        public SaidaOfCPSVRetornoSITL GravarCPSV(EntradaGravarCPSV entrada)
+        {
+            var cpsv = entrada.CPSV;
+            cpsv.Codigo = NovoCodigo();
+            cpsv.NumeroCPSV = NovoCodigo();
+            cpsv.DigitoVerificadorCPSV = DigitoMod11(cpsv.NumeroCPSV);
+            cpsv.Situacao = SituacaoCPSV.Ativo;
+            Registros<InspecaoCPSV>().Add(cpsv);
+            return new SaidaOfCPSVRetornoSITL
+            {
+                Valor = new CPSVRetornoSITL
+                {
+                    NumeroCPSV = cpsv.NumeroCPSV, DigitoVerificador = cpsv.DigitoVerificadorCPSV, DataHoraEmissao = cpsv.DataInspecao,
+                    DataValidade = cpsv.DataVencimento, CPSV = DocumentoCPSV(cpsv), Situacao = cpsv.Situacao
+                }
+            };
+        }
+
+        public SaidaListarCPSV ListarCPSV(EntradaListarCPSV entrada)
+        {
+            return new SaidaListarCPSV { CPSVs = Registros<InspecaoCPSV>().Where(c => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataIni, entrada.DataFim, c)).ToArray() };
+        }
+
+        public SaidaObterCPSV ObterCPSV(EntradaObterCPSV entrada)
+        {
+            return new SaidaObterCPSV { Binario = DocumentoCPSV(CPSV(entrada.NumeroCPSV, entrada.DigitoVerificador)) };
+        }
+
+        public BaseSaida DesativarCPSV(EntradaDesativarCPSV entrada)
+        {
+            CPSV(entrada.Numero, entrada.Digito).Situacao = SituacaoCPSV.Cancelado;
+            return new BaseSaida();
+        }
+
+        /// <summary>
+        /// True when the latest active CPSV of the plate has a test that did not pass.
+        /// </summary>
+        public SaidaOfBoolean ObterConsultaNaoConformidadeCPSV(EntradaObterConsultaNaoConformidadeCPSV entrada)
+        {
+            var ultimo = Registros<InspecaoCPSV>().Where(c => c.Situacao == SituacaoCPSV.Ativo && ConfereVeiculoEPeriodo(entrada.Placa, null, null, null, c))
+                .OrderBy(c => c.DataInspecao).LastOrDefault();
+            return new SaidaOfBoolean { Valor = ultimo != null && (ultimo.TesteCodigos ?? new InspecaoTesteCodigo[0]).Any(t => t.Resultado != ResultadoTeste.Aprovado) };
+        }
+
         public SaidaGravarLITDAERRS GravarLITDAERRS(EntradaGravarLITDAERRS entrada)
         {
             var lit = entrada.InspecaoLITDAERRS;
@@ -85,9 +129,19 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return Encontrar(Registros<InspecaoLaudoSISLIT>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo SISLIT " + numero + "-" + digito + " não encontrado.");
         }
 
+        private InspecaoCPSV CPSV(int numero, int digito)
+        {
+            return Encontrar(Registros<InspecaoCPSV>(), c => c.NumeroCPSV == numero && c.DigitoVerificadorCPSV == digito, "CPSV " + numero + "-" + digito + " não encontrado.");
+        }
+
         private InspecaoLITDAERRS LITDAERRS(Func<InspecaoLITDAERRS, bool> condicao, string nome)
         {
             return Encontrar(Registros<InspecaoLITDAERRS>(), condicao, nome + " não encontrado.");
+        }
+
+        private static byte[] DocumentoCPSV(InspecaoCPSV cpsv)
+        {
+            return DocumentoDeInspecao("CPSV", cpsv.NumeroCPSV + "-" + cpsv.DigitoVerificadorCPSV, cpsv);
         }
 
         /// <summary>

@@ -31,6 +31,38 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void CPSVCadastraListaObtemECancela()
+        {
+            var a = WSEnvioZALDENEX.CadastraCPSV(new InspecaoCPSV { Veiculo = Veiculo("CPS7B01", "9BWCPS00000000001"), DataInspecao = new DateTime(2026, 3, 5), DataVencimento = new DateTime(2027, 3, 5) }, 11, true);
+            var b = WSEnvioZALDENEX.CadastraCPSV(new InspecaoCPSV { Veiculo = Veiculo("CPS7B02", "9BWCPS00000000002"), DataInspecao = new DateTime(2026, 7, 20) }, 11, false);
+            Assert.Equal(new DateTime(2027, 3, 5), a.DataValidade);
+            Assert.Contains("CPS7B01", Encoding.UTF8.GetString(a.CPSV));
+
+            var cpsv = Assert.Single(WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Dezembro));
+            Assert.Equal(b.NumeroCPSV, cpsv.NumeroCPSV);
+            Assert.Equal(a.NumeroCPSV, Assert.Single(WSEnvioZALDENEX.ListarCPSV("9BWCPS00000000001", "", Janeiro, Dezembro)).NumeroCPSV);
+            Assert.Empty(WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Marco));
+
+            var documento = WSEnvioZALDENEX.ObterCPSV(b.NumeroCPSV, b.DigitoVerificador);
+            Assert.Equal(b.CPSV, documento);
+            Assert.Contains("CPS7B02", Encoding.UTF8.GetString(documento));
+
+            WSEnvioZALDENEX.CancelarCPSV(null, cpsv, 12, MotivoCancelamentoInspecao.Outros);
+            Assert.Equal(SituacaoCPSV.Cancelado, WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Dezembro).Single().Situacao);
+            Assert.Equal(SituacaoCPSV.Ativo, WSEnvioZALDENEX.ListarCPSV(null, "CPS7B01", Janeiro, Dezembro).Single().Situacao);
+        }
+
+        [Fact]
+        public void ObterValidacaoCPSVDizSeAPlacaTemTesteReprovado()
+        {
+            WSEnvioZALDENEX.CadastraCPSV(new InspecaoCPSV { Veiculo = Veiculo("CPS7C01", "9BWCPS00000000003"), DataInspecao = new DateTime(2026, 4, 1), TesteCodigos = new[] { new InspecaoTesteCodigo { CodTeste = 1, Resultado = ResultadoTeste.Reprovado } } }, 11, false);
+            WSEnvioZALDENEX.CadastraCPSV(new InspecaoCPSV { Veiculo = Veiculo("CPS7C02", "9BWCPS00000000004"), DataInspecao = new DateTime(2026, 4, 1), TesteCodigos = new[] { new InspecaoTesteCodigo { CodTeste = 1, Resultado = ResultadoTeste.Aprovado } } }, 11, false);
+
+            Assert.True(WSEnvioZALDENEX.ObterValidacaoCPSV("CPS7C01"));
+            Assert.False(WSEnvioZALDENEX.ObterValidacaoCPSV("CPS7C02"));
+        }
+
+        [Fact]
         public void LITDAERRSCadastraListaObtemEDesativa()
         {
             var a = WSEnvioZALDENEX.CadastrarLITDAERRS(new InspecaoLITDAERRS { Veiculo = Veiculo("LIT7D01", "9BWLIT00000000001"), DataInspecao = new DateTime(2026, 2, 1), NumeroFrota = "F-1" }, 11);

@@ -8,5 +8,7 @@ namespace ZenvaTro.PELSATRA.Servicos.ZALDENEX
     public enum ResultadoTeste {
         
         Aprovado,
+        
+        Reprovado,
     }
 }
