@@ -1,6 +1,7 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
 // Operations of WSEnvioZALDENEX.7.cs.
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
@@ -124,6 +125,49 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return new BaseSaida();
         }
 
+        public SaidaGravarDescontaminacao GravarDescontaminacao(EntradaGravarDescontaminacao entrada)
+        {
+            var descontaminacao = entrada.Descontaminacao;
+            descontaminacao.Codigo = NovoCodigo();
+            descontaminacao.NumeroDescontaminacao = NovoCodigo();
+            descontaminacao.Situacao = SituacaoDescontaminacao.Ativo;
+            Registros<InspecaoDescontaminacao>().Add(descontaminacao);
+            return new SaidaGravarDescontaminacao { Descontaminacao = descontaminacao };
+        }
+
+        public SaidaListarDescontaminacao ListarDescontaminacao(EntradaListarDescontaminacao entrada)
+        {
+            return new SaidaListarDescontaminacao
+            {
+                Descontaminacaos = Registros<InspecaoDescontaminacao>().Where(d => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, d)
+                    && Confere(entrada.NumeroDescontaminacao, d.NumeroDescontaminacao) && Confere(entrada.NumeracaoEspecial, d.NumeracaoEspecial)).ToArray()
+            };
+        }
+
+        public SaidaObterDescontaminacao ObterDescontaminacao(EntradaObterDescontaminacao entrada)
+        {
+            return new SaidaObterDescontaminacao { Descontaminacao = Descontaminacao(entrada.CodigoDescontaminacao) };
+        }
+
+        public BaseSaida DesativarDescontaminacao(EntradaDesativarDescontaminacao entrada)
+        {
+            var descontaminacao = Descontaminacao(entrada.CodigoDescontaminacao);
+            descontaminacao.Situacao = SituacaoDescontaminacao.Cancelado;
+            descontaminacao.Observacao = entrada.Observacao;
+            return new BaseSaida();
+        }
+
+        /// <summary>
+        /// Keeps the error, with the machine, module and version it came from, as a line of
+        /// Erros.log beside the stand-in.
+        /// </summary>
+        public BaseSaida LogarErro(EntradaLogarErro entrada)
+        {
+            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Erros.log"),
+                string.Join("\t", entrada.Maquina, entrada.Modulo, entrada.Versao, entrada.Erro) + Environment.NewLine);
+            return new BaseSaida();
+        }
+
         private InspecaoLaudoSISLIT LaudoSISLIT(int numero, int digito)
         {
             return Encontrar(Registros<InspecaoLaudoSISLIT>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo SISLIT " + numero + "-" + digito + " não encontrado.");
@@ -137,6 +181,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         private InspecaoLITDAERRS LITDAERRS(Func<InspecaoLITDAERRS, bool> condicao, string nome)
         {
             return Encontrar(Registros<InspecaoLITDAERRS>(), condicao, nome + " não encontrado.");
+        }
+
+        private InspecaoDescontaminacao Descontaminacao(int codigo)
+        {
+            return Encontrar(Registros<InspecaoDescontaminacao>(), d => d.Codigo == codigo, "Descontaminação " + codigo + " não encontrada.");
         }
 
         private static byte[] DocumentoCPSV(InspecaoCPSV cpsv)

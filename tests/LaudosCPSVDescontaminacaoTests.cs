@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Web.Services.Protocols;
 using Xunit;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
@@ -82,6 +84,49 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Equal(SituacaoLITDAERRS.Cancelado, desativado.Situacao);
             Assert.Equal("Placa trocada", desativado.Observacao);
             Assert.Equal(SituacaoLITDAERRS.Ativo, WSEnvioZALDENEX.ObterLITDAERRS(a.Codigo).Situacao);
+        }
+
+        [Fact]
+        public void DescontaminacaoCadastraListaObtemEDesativa()
+        {
+            var a = WSEnvioZALDENEX.CadastrarDescontaminacao(new InspecaoDescontaminacao { Veiculo = Veiculo("DSC7E01", "9BWDSC00000000001"), DataInspecao = new DateTime(2026, 3, 1), NumeracaoEspecial = "DSC-7-1", Equipamento = "Tanque 1" }, 11);
+            var b = WSEnvioZALDENEX.CadastrarDescontaminacao(new InspecaoDescontaminacao { Veiculo = Veiculo("DSC7E02", "9BWDSC00000000002"), DataInspecao = new DateTime(2026, 9, 1), NumeracaoEspecial = "DSC-7-2", Equipamento = "Tanque 2" }, 11);
+
+            Assert.Equal(b.Codigo, Assert.Single(WSEnvioZALDENEX.ListarDescontaminacao("", null, null, null, null, "DSC-7-2")).Codigo);
+            Assert.Equal(a.Codigo, Assert.Single(WSEnvioZALDENEX.ListarDescontaminacao("DSC7E01", "9BWDSC00000000001", Janeiro, Marco, a.NumeroDescontaminacao, "")).Codigo);
+            Assert.Empty(WSEnvioZALDENEX.ListarDescontaminacao(null, "9BWDSC00000000002", Janeiro, Marco, null, null));
+
+            Assert.Equal("Tanque 2", WSEnvioZALDENEX.ObterDescontaminacao(b.Codigo).Equipamento);
+
+            WSEnvioZALDENEX.DesativarDescontaminacao(b.Codigo, new UsuarioPortal { Codigo = 12 }, MotivoCancelamentoInspecao.Outros, "Compartimento errado");
+            var desativada = WSEnvioZALDENEX.ObterDescontaminacao(b.Codigo);
+            Assert.Equal(SituacaoDescontaminacao.Cancelado, desativada.Situacao);
+            Assert.Equal("Compartimento errado", desativada.Observacao);
+            Assert.Equal(SituacaoDescontaminacao.Ativo, WSEnvioZALDENEX.ObterDescontaminacao(a.Codigo).Situacao);
+        }
+
+        [Fact]
+        public void LogarErroGuardaOErroComMaquinaModuloEVersao()
+        {
+            var erro = "Falha ao imprimir o laudo " + Guid.NewGuid();
+
+            WSEnvioZALDENEX.LogarErro("PC-LINHA-2", "Recepcao", "3.4.1", erro);
+
+            Assert.Contains("PC-LINHA-2\tRecepcao\t3.4.1\t" + erro, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Erros.log")));
+        }
+
+        [Fact]
+        public void RegistroQueOServicoNaoConheceEFalha()
+        {
+            var laudo = WSEnvioZALDENEX.CadastrarLaudoSISLIT(new InspecaoLaudoSISLIT { Veiculo = Veiculo("SIS7A09", "9BWSIS00000000009"), DataInspecao = new DateTime(2026, 2, 10) }, 11);
+            var cpsv = WSEnvioZALDENEX.CadastraCPSV(new InspecaoCPSV { Veiculo = Veiculo("CPS7B09", "9BWCPS00000000009"), DataInspecao = new DateTime(2026, 2, 10) }, 11, false);
+
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLaudoSISLIT(laudo.NumeroLaudo, (laudo.DigitoVerificador + 1) % 10));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.DesativarLaudoSISLIT(laudo.NumeroLaudo, (laudo.DigitoVerificador + 1) % 10, null, null, MotivoCancelamentoInspecao.Outros));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterCPSV(cpsv.NumeroCPSV, (cpsv.DigitoVerificador + 1) % 10));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLITDAERRS(-1));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterLITDAERRSBinario(-1));
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.DesativarDescontaminacao(-1, null, MotivoCancelamentoInspecao.Outros, null));
         }
 
         private static InspecaoVeiculo Veiculo(string placa, string chassi)
