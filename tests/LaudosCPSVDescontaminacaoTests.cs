@@ -65,6 +65,16 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
+        public void ConsultaVeiculoCPSVLeOVeiculoDaBaseNacional()
+        {
+            var veiculo = WSEnvioZALDENEX.ConsultaVeiculoCPSV("HIJ7K89");
+
+            Assert.Equal("9BM958074EB987654", veiculo.Chassi);
+            Assert.Equal("M.BENZ/ATEGO 1719", veiculo.MarcaModelo);
+            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ConsultaVeiculoCPSV("ZZZ9Z99"));
+        }
+
+        [Fact]
         public void LITDAERRSCadastraListaObtemEDesativa()
         {
             var a = WSEnvioZALDENEX.CadastrarLITDAERRS(new InspecaoLITDAERRS { Veiculo = Veiculo("LIT7D01", "9BWLIT00000000001"), DataInspecao = new DateTime(2026, 2, 1), NumeroFrota = "F-1" }, 11);
