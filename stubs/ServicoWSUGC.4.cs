@@ -51,19 +51,6 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             };
         }
 
-        private static int DigitoVistoria(int numero)
-        {
-            return numero % 11 % 10;
-        }
-
-        /// <summary>
-        /// A small PDF-like text of a laudo de vistoria, made from the kept record.
-        /// </summary>
-        private static byte[] DocumentoVistoria(string titulo, int numero, int digito, NumeroPlaca placa, DateTime data, SituacaoLaudo situacao)
-        {
-            return Encoding.UTF8.GetBytes(string.Format("%PDF-1.4\n{0} {1}-{2}\nPlaca {3}\nVistoria {4:yyyy-MM-dd}\nSituação {5}\n%%EOF\n", titulo, numero, digito, placa?.Valor, data, situacao));
-        }
-
         private InspecaoVistoria LaudoSISCSV(int numero, int digito)
         {
             return Encontrar(Registros<InspecaoVistoria>(), l => l.NumeroLaudo == numero && l.DigitoVerificador == digito, "Laudo " + numero + "-" + digito + " não encontrado.");
@@ -82,7 +69,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             var l = entrada.Vistoria;
             l.NumeroLaudo = NovoCodigo();
-            l.DigitoVerificador = DigitoVistoria(l.NumeroLaudo);
+            l.DigitoVerificador = Digito(l.NumeroLaudo);
             l.Situacao = SituacaoLaudo.Ativo;
             Registros<InspecaoVistoria>().Add(l);
             // The tentativas of its consulta BIN that the laudo carries are kept with the organ that sent them.
@@ -94,7 +81,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
                 LaudoDENATRAN = new LaudoRetornoDENATRAN
                 {
                     NumeroLaudo = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, DataHoraEmissao = DateTime.Now, Status = l.Situacao.ToString(),
-                    Laudo = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao), Tentativas = historico.Length
+                    Laudo = Documento("Laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao), Tentativas = historico.Length
                 }
             };
         }
@@ -120,13 +107,13 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterLaudoSISCSV ObterLaudoSISCSV(EntradaObterLaudoSISCSV entrada)
         {
             var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
         }
 
         public SaidaObterLaudoSISCSV ObterLaudoAnexoSISCSV(EntradaObterLaudoSISCSV entrada)
         {
             var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Anexo do laudo SISCSV", l.NumeroLaudo, l.DigitoVerificador, l.Placa, l.DataInspecao, l.Situacao) };
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Anexo do laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
         }
 
         public BaseSaida DesativarLaudoSISCSV(EntradaDesativarLaudoSISCV entrada)
@@ -196,7 +183,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             var l = entrada.Vistoria;
             l.NumeroLaudoSCLV = NovoCodigo();
-            l.DigitoVerificadorSCLV = DigitoVistoria(l.NumeroLaudoSCLV);
+            l.DigitoVerificadorSCLV = Digito(l.NumeroLaudoSCLV);
             l.Situacao = SituacaoLaudo.Ativo;
             Registros<InspecaoVistoriaSCLV>().Add(l);
             return new SaidaGravarLaudoSCLV
@@ -204,7 +191,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
                 LaudoSCLV = new LaudoRetornoSCLV
                 {
                     NumeroLaudo = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, DataHoraEmissao = DateTime.Now, DataValidade = l.DataVencimento,
-                    Status = l.Situacao.ToString(), Laudo = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao),
+                    Status = l.Situacao.ToString(), Laudo = Documento("Laudo SCLV " + l.NumeroLaudoSCLV + "-" + l.DigitoVerificadorSCLV, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao),
                     Tentativas = (l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0]).Length
                 }
             };
@@ -227,7 +214,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterLaudoSISCSV ObterLaudoSCLV(EntradaObterLaudoSISCSV entrada)
         {
             var l = LaudoSCLV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = DocumentoVistoria("Laudo SCLV", l.NumeroLaudoSCLV, l.DigitoVerificadorSCLV, l.Placa, l.DataInspecao, l.Situacao) };
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SCLV " + l.NumeroLaudoSCLV + "-" + l.DigitoVerificadorSCLV, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
         }
 
         public SaidaObterLaudoCompletoSCLV ObterLaudoCompletoSCLV(EntradaLaudoCompletoSCLV entrada)

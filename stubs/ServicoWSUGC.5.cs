@@ -32,7 +32,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarCSV
             {
-                CSVs = Registros<InspecaoCSV>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                CSVs = Registros<InspecaoCSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
                     && (entrada.CodigoCSV == 0 || c.Codigo == entrada.CodigoCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
             };
         }
@@ -45,7 +45,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterCSVBinario ObterCSVBinario(EntradaObterCSVBinario entrada)
         {
             var csv = CSVPorNumero(entrada.NumeroCSV, entrada.DigitoVerificador);
-            return new SaidaObterCSVBinario { Binario = Impresso("CSV " + csv.NumeroCSV + "-" + csv.DigitoVerificadorCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
+            return new SaidaObterCSVBinario { Binario = Documento("CSV " + csv.NumeroCSV + "-" + csv.DigitoVerificadorCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
         }
 
         public BaseSaida DesativarCSV(EntradaDesativarCSV entrada)
@@ -83,7 +83,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarCSVNovo
             {
-                CSVs = Registros<InspecaoCSVSerpro>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                CSVs = Registros<InspecaoCSVSerpro>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
                     && Confere(entrada.CodigoCSV, c.NumeroCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
             };
         }
@@ -96,7 +96,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterCSVBinario ObterCSVNovoBinario(EntradaObterCSVNovoBinario entrada)
         {
             var csv = CSVNovoPorNumero(entrada.NumeroCSV, null);
-            return new SaidaObterCSVBinario { Binario = Impresso("CSV " + csv.NumeroCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
+            return new SaidaObterCSVBinario { Binario = Documento("CSV " + csv.NumeroCSV, csv, csv.Situacao, entrada.PrimeiraVia ? "1ª via" : "2ª via") };
         }
 
         public SaidaOfInspecaoCSVSerpro ConsultarCSVPorNumero(EntradaConsultarCSVPdfPorNumero entrada)
@@ -107,7 +107,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaOfArrayOfByte ConsultarCSVPdfPorNumero(EntradaConsultarCSVPdfPorNumero entrada)
         {
             var csv = CSVNovoPorNumero(entrada.NumeroCSV, entrada.Chassi);
-            return new SaidaOfArrayOfByte { Valor = Impresso((entrada.Legado ? "CSV (modelo legado) " : "CSV ") + csv.NumeroCSV, csv, csv.Situacao) };
+            return new SaidaOfArrayOfByte { Valor = Documento((entrada.Legado ? "CSV (modelo legado) " : "CSV ") + csv.NumeroCSV, csv, csv.Situacao) };
         }
 
         public SaidaObterAutorizacaoBinario ObterAutorizacaoBinario(EntradaObterAutorizacaoBinario entrada)
@@ -115,7 +115,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             var autorizacao = Encontrar(Dados<Autorizacao>("Autorizacoes"), a => a.Codigo == entrada.NumeroAutorizacao, "Autorização " + entrada.NumeroAutorizacao + " não encontrada.");
             return new SaidaObterAutorizacaoBinario
             {
-                Binario = Impresso("Autorização " + autorizacao.Codigo, autorizacao.Placa?.Valor, autorizacao.Chassi?.Valor, autorizacao.DataCadastro, autorizacao.Descricao, "Validade: " + autorizacao.DataValidade.ToString("dd/MM/yyyy"))
+                Binario = Documento("Autorização " + autorizacao.Codigo, autorizacao.Placa?.Valor, autorizacao.Chassi?.Valor, autorizacao.DataCadastro, autorizacao.Descricao, "Validade: " + autorizacao.DataValidade.ToString("dd/MM/yyyy"))
             };
         }
 
@@ -125,7 +125,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
                 "Autorização prévia " + entrada.NumeroAutorizacao + " não encontrada.");
             return new SaidaOfArrayOfByte
             {
-                Valor = Impresso("Autorização prévia de CSV " + autorizacao.NumeroAutorizacao, autorizacao.Placa, autorizacao.Chassi, autorizacao.DataValidade, autorizacao.NomeResponsavel)
+                Valor = Documento("Autorização prévia de CSV " + autorizacao.NumeroAutorizacao, autorizacao.Placa, autorizacao.Chassi, autorizacao.DataValidade, autorizacao.NomeResponsavel)
             };
         }
 
@@ -148,7 +148,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaListarCVCCabecalho ListarCVC(EntradaListarCVCCabecalho entrada)
         {
-            return new SaidaListarCVCCabecalho { CVCs = Registros<InspecaoCVC>().Where(c => DoVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
+            return new SaidaListarCVCCabecalho { CVCs = Registros<InspecaoCVC>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
         }
 
         public SaidaObterCVC ObterCVC(EntradaObterCVC entrada)
@@ -169,7 +169,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaOfBoolean
             {
-                Valor = Registros<InspecaoCVC>().Any(c => c.Situacao == SituacaoCVC.Ativo && c.NumeroNaoConformidade.HasValue && DoVeiculo(c, entrada.Placa, entrada.Chassi))
+                Valor = Registros<InspecaoCVC>().Any(c => c.Situacao == SituacaoCVC.Ativo && c.NumeroNaoConformidade.HasValue && ConfereVeiculo(c, entrada.Placa, entrada.Chassi))
             };
         }
 
@@ -178,11 +178,6 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             if (string.IsNullOrEmpty(placa?.Valor) && string.IsNullOrEmpty(chassi?.Valor))
                 throw new ArgumentException("Informe a placa ou o chassi do veículo.");
             return Veiculo(placa?.Valor, chassi?.Valor, null);
-        }
-
-        private static bool DoVeiculo(Inspecao inspecao, NumeroPlaca placa, NumeroChassi chassi)
-        {
-            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor);
         }
 
         private InspecaoCSV CSVPorNumero(int numero, int digito)
@@ -202,21 +197,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         private static byte[] ImpressoCVC(InspecaoCVC cvc)
         {
-            return Impresso("CVC " + cvc.NumeroCVC + "-" + cvc.DigitoVerificadorCVC, cvc, cvc.Situacao);
-        }
-
-        private static byte[] Impresso(string titulo, Inspecao inspecao, params object[] linhas)
-        {
-            return Impresso(titulo, inspecao.Veiculo?.Placa?.Valor, inspecao.Veiculo?.Chassi?.Valor, inspecao.DataInspecao, linhas);
-        }
-
-        /// <summary>
-        /// A PDF-like document: its title, the vehicle, the date and the other lines given, in UTF-8.
-        /// </summary>
-        private static byte[] Impresso(string titulo, string placa, string chassi, DateTime data, params object[] linhas)
-        {
-            var texto = new object[] { "%PDF-1.4", titulo, "Placa: " + placa, "Chassi: " + chassi, "Data: " + data.ToString("dd/MM/yyyy") }.Concat(linhas).Concat(new[] { "%%EOF" });
-            return Encoding.UTF8.GetBytes(string.Join("\n", texto));
+            return Documento("CVC " + cvc.NumeroCVC + "-" + cvc.DigitoVerificadorCVC, cvc, cvc.Situacao);
         }
     }
 }

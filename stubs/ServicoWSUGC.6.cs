@@ -247,22 +247,6 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         #endregion LIT
 
         /// <summary>
-        /// Keeps an inspection of the company under a new code.
-        /// </summary>
-        private T Guardar<T>(T inspecao, int codigoEmpresa) where T : Inspecao
-        {
-            inspecao.Codigo = NovoCodigo();
-            inspecao.Empresa = new Empresa { Codigo = codigoEmpresa };
-            Registros<T>().Add(inspecao);
-            return inspecao;
-        }
-
-        private static bool ConfereVeiculo(Inspecao inspecao, NumeroPlaca placa, NumeroChassi chassi)
-        {
-            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor);
-        }
-
-        /// <summary>
         /// The latest inspection of the plate for the company, if there is one.
         /// </summary>
         private static SaidaObterInspecaoAnterior InspecaoAnterior<T>(IEnumerable<T> inspecoes, EntradaObterInspecaoAnterior entrada) where T : InspecaoInmetro

@@ -15,7 +15,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             var laudo = entrada.InspecaoLaudoSISLIT;
             laudo.Codigo = NovoCodigo();
             laudo.NumeroLaudo = NovoCodigo();
-            laudo.DigitoVerificador = DigitoMod11(laudo.NumeroLaudo);
+            laudo.DigitoVerificador = Digito(laudo.NumeroLaudo);
             laudo.Situacao = SituacaoLaudoSISLIT.Ativo;
             Registros<InspecaoLaudoSISLIT>().Add(laudo);
             return new SaidaGravarLaudoSISLIT { Laudo = laudo };
@@ -25,7 +25,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarLaudoSISLIT
             {
-                Laudos = Registros<InspecaoLaudoSISLIT>().Where(l => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, l)
+                Laudos = Registros<InspecaoLaudoSISLIT>().Where(l => ConfereVeiculo(l, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, l.DataInspecao)
                     && Confere(entrada.NumeroSISLIT, l.NumeroLaudo)).ToArray()
             };
         }
@@ -33,7 +33,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterLaudoSISLIT ObterLaudoSISLIT(EntradaObterLaudoSISLIT entrada)
         {
             var laudo = LaudoSISLIT(entrada.NumeroLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISLIT { Binario = new LaudoSISLITBinario { Numero = laudo.NumeroLaudo, Binario = DocumentoDeInspecao("Laudo SISLIT", laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo) } };
+            return new SaidaObterLaudoSISLIT { Binario = new LaudoSISLITBinario { Numero = laudo.NumeroLaudo, Binario = Documento("Laudo SISLIT " + laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo) } };
         }
 
         public BaseSaida DesativarLaudoSISLIT(EntradaDesativarLaudoSISLIT entrada)
@@ -47,7 +47,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             var cpsv = entrada.CPSV;
             cpsv.Codigo = NovoCodigo();
             cpsv.NumeroCPSV = NovoCodigo();
-            cpsv.DigitoVerificadorCPSV = DigitoMod11(cpsv.NumeroCPSV);
+            cpsv.DigitoVerificadorCPSV = Digito(cpsv.NumeroCPSV);
             cpsv.Situacao = SituacaoCPSV.Ativo;
             Registros<InspecaoCPSV>().Add(cpsv);
             return new SaidaOfCPSVRetornoSITL
@@ -62,7 +62,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaListarCPSV ListarCPSV(EntradaListarCPSV entrada)
         {
-            return new SaidaListarCPSV { CPSVs = Registros<InspecaoCPSV>().Where(c => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataIni, entrada.DataFim, c)).ToArray() };
+            return new SaidaListarCPSV { CPSVs = Registros<InspecaoCPSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
         }
 
         public SaidaObterCPSV ObterCPSV(EntradaObterCPSV entrada)
@@ -81,7 +81,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         /// </summary>
         public SaidaOfBoolean ObterConsultaNaoConformidadeCPSV(EntradaObterConsultaNaoConformidadeCPSV entrada)
         {
-            var ultimo = Registros<InspecaoCPSV>().Where(c => c.Situacao == SituacaoCPSV.Ativo && ConfereVeiculoEPeriodo(entrada.Placa, null, null, null, c))
+            var ultimo = Registros<InspecaoCPSV>().Where(c => c.Situacao == SituacaoCPSV.Ativo && ConfereVeiculo(c, entrada.Placa, null) && NoPeriodo(null, null, c.DataInspecao))
                 .OrderBy(c => c.DataInspecao).LastOrDefault();
             return new SaidaOfBoolean { Valor = ultimo != null && (ultimo.TesteCodigos ?? new InspecaoTesteCodigo[0]).Any(t => t.Resultado != ResultadoTeste.Aprovado) };
         }
@@ -91,7 +91,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             var lit = entrada.InspecaoLITDAERRS;
             lit.Codigo = NovoCodigo();
             lit.NumeroLaudo = NovoCodigo();
-            lit.DigitoVerificador = DigitoMod11(lit.NumeroLaudo);
+            lit.DigitoVerificador = Digito(lit.NumeroLaudo);
             lit.Situacao = SituacaoLITDAERRS.Ativo;
             Registros<InspecaoLITDAERRS>().Add(lit);
             return new SaidaGravarLITDAERRS { Laudo = lit };
@@ -101,7 +101,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarLITDAERRS
             {
-                Laudos = Registros<InspecaoLITDAERRS>().Where(l => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, l)
+                Laudos = Registros<InspecaoLITDAERRS>().Where(l => ConfereVeiculo(l, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, l.DataInspecao)
                     && Confere(entrada.NumeroLITDAERRS, l.NumeroLaudo)).ToArray()
             };
         }
@@ -114,7 +114,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaObterLITDAERRSBinario ObterLITDAERRSBinario(EntradaObterLITDAERRSBinario entrada)
         {
             var lit = LITDAERRS(l => l.NumeroLaudo == entrada.NumeroLaudo, "LIT DAER-RS " + entrada.NumeroLaudo);
-            return new SaidaObterLITDAERRSBinario { Binario = new LITDAERRSBinario { Numero = lit.NumeroLaudo, Binario = DocumentoDeInspecao("LIT DAER-RS", lit.NumeroLaudo + "-" + lit.DigitoVerificador, lit) } };
+            return new SaidaObterLITDAERRSBinario { Binario = new LITDAERRSBinario { Numero = lit.NumeroLaudo, Binario = Documento("LIT DAER-RS " + lit.NumeroLaudo + "-" + lit.DigitoVerificador, lit) } };
         }
 
         public BaseSaida DesativarLITDAERRS(EntradaDesativarLITDAERRS entrada)
@@ -139,7 +139,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarDescontaminacao
             {
-                Descontaminacaos = Registros<InspecaoDescontaminacao>().Where(d => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, d)
+                Descontaminacaos = Registros<InspecaoDescontaminacao>().Where(d => ConfereVeiculo(d, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, d.DataInspecao)
                     && Confere(entrada.NumeroDescontaminacao, d.NumeroDescontaminacao) && Confere(entrada.NumeracaoEspecial, d.NumeracaoEspecial)).ToArray()
             };
         }
@@ -190,32 +190,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         private static byte[] DocumentoCPSV(InspecaoCPSV cpsv)
         {
-            return DocumentoDeInspecao("CPSV", cpsv.NumeroCPSV + "-" + cpsv.DigitoVerificadorCPSV, cpsv);
-        }
-
-        /// <summary>
-        /// A small PDF-like text of a kept inspection: its title, number, plate and date.
-        /// </summary>
-        private static byte[] DocumentoDeInspecao(string titulo, string numero, Inspecao inspecao)
-        {
-            return Encoding.UTF8.GetBytes("%PDF-1.4\n" + titulo + " " + numero + "\nPlaca " + inspecao.Veiculo?.Placa?.Valor
-                + "\nData " + inspecao.DataInspecao.ToString("dd/MM/yyyy") + "\n%%EOF\n");
-        }
-
-        /// <summary>
-        /// The check digit of a number: the number mod 11, with 10 taken as 0.
-        /// </summary>
-        private static int DigitoMod11(int numero)
-        {
-            return numero % 11 % 10;
-        }
-
-        /// <summary>
-        /// Whether an inspection matches the plate, chassi and period filters that are set.
-        /// </summary>
-        private static bool ConfereVeiculoEPeriodo(NumeroPlaca placa, NumeroChassi chassi, DateTime? inicio, DateTime? fim, Inspecao inspecao)
-        {
-            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor) && NoPeriodo(inicio, fim, inspecao.DataInspecao);
+            return Documento("CPSV " + cpsv.NumeroCPSV + "-" + cpsv.DigitoVerificadorCPSV, cpsv);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarGLP
             {
-                GLPs = Registros<InspecaoGLPFracionado>().Where(g => ConfereVeiculoEPeriodo(entrada.Placa, entrada.Chassi, entrada.DataInicial, entrada.DataFinal, g)
+                GLPs = Registros<InspecaoGLPFracionado>().Where(g => ConfereVeiculo(g, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, g.DataInspecao)
                     && Confere(entrada.NumeroGLP, g.NumeroGLP) && Confere(entrada.NumeroBoleto, g.NumeroBoleto.GetValueOrDefault())
                     && Confere(entrada.CodigoSituacao, (int)g.Situacao)).ToArray()
             };

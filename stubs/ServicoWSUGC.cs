@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
@@ -66,6 +67,45 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return Encontrar(Dados<ConsultaVeiculo>("Veiculos"), v => Confere(placa, v.Placa) && Confere(chassi, v.Chassi) && Confere(renavam, v.RENAVAM),
                 "Veículo não encontrado na base nacional.");
+        }
+
+        /// <summary>
+        /// Keeps an inspection of the company under a new code.
+        /// </summary>
+        private T Guardar<T>(T inspecao, int codigoEmpresa) where T : Inspecao
+        {
+            inspecao.Codigo = NovoCodigo();
+            inspecao.Empresa = new Empresa { Codigo = codigoEmpresa };
+            Registros<T>().Add(inspecao);
+            return inspecao;
+        }
+
+        /// <summary>
+        /// A check digit: the number mod 11, with 10 taken as 0.
+        /// </summary>
+        private static int Digito(int numero)
+        {
+            return numero % 11 % 10;
+        }
+
+        /// <summary>
+        /// A small PDF-like document made from a kept record: its title, vehicle, date and the other
+        /// lines given, in UTF-8.
+        /// </summary>
+        private static byte[] Documento(string titulo, string placa, string chassi, DateTime data, params object[] linhas)
+        {
+            var texto = new object[] { "%PDF-1.4", titulo, "Placa " + placa, "Chassi " + chassi, "Data " + data.ToString("dd/MM/yyyy") }.Concat(linhas).Concat(new[] { "%%EOF" });
+            return Encoding.UTF8.GetBytes(string.Join("\n", texto));
+        }
+
+        private static byte[] Documento(string titulo, Inspecao inspecao, params object[] linhas)
+        {
+            return Documento(titulo, inspecao.Veiculo?.Placa?.Valor, inspecao.Veiculo?.Chassi?.Valor, inspecao.DataInspecao, linhas);
+        }
+
+        private static bool ConfereVeiculo(Inspecao inspecao, NumeroPlaca placa, NumeroChassi chassi)
+        {
+            return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor);
         }
 
         private static bool Confere(string filtro, string valor)

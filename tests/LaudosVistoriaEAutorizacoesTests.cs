@@ -116,7 +116,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             var anexo = Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterAnexoLaudo(retorno.NumeroLaudo, retorno.DigitoVerificador));
 
             Assert.StartsWith("%PDF", laudo);
-            Assert.Contains("Laudo SISCSV " + numero + "\nPlaca LVS3C33\nVistoria 2026-06-01\nSituação Ativo", laudo);
+            Assert.Contains("Laudo SISCSV " + numero + "\nPlaca LVS3C33\nChassi 9BWLVS00000000033\nData 01/06/2026\nSituação Ativo", laudo);
             Assert.Contains("Anexo do laudo SISCSV " + numero + "\nPlaca LVS3C33", anexo);
         }
 
@@ -224,7 +224,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Equal("Sem avarias", completo.Observacao);
             Assert.Equal("9BWLVS00000000099", completo.Chassi.Valor);
             Assert.Equal(retorno.DigitoVerificador, completo.DigitoVerificadorSCLV);
-            Assert.Contains("Laudo SCLV " + retorno.NumeroLaudo + "-" + retorno.DigitoVerificador + "\nPlaca LVS9J99\nVistoria 2026-08-11",
+            Assert.Contains("Laudo SCLV " + retorno.NumeroLaudo + "-" + retorno.DigitoVerificador + "\nPlaca LVS9J99\nChassi 9BWLVS00000000099\nData 11/08/2026",
                 Encoding.UTF8.GetString(WSEnvioZALDENEX.ObterLaudoSCLV(retorno.NumeroLaudo, retorno.DigitoVerificador)));
         }
 
