@@ -13,11 +13,10 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaGravarLaudoSISLIT GravarLaudoSISLIT(EntradaGravarLaudoSISLIT entrada)
         {
             var laudo = entrada.InspecaoLaudoSISLIT;
-            laudo.Codigo = NovoCodigo();
+            Guardar(laudo, entrada.CodigoEmpresa);
             laudo.NumeroLaudo = NovoCodigo();
             laudo.DigitoVerificador = Digito(laudo.NumeroLaudo);
             laudo.Situacao = SituacaoLaudoSISLIT.Ativo;
-            Registros<InspecaoLaudoSISLIT>().Add(laudo);
             return new SaidaGravarLaudoSISLIT { Laudo = laudo };
         }
 
@@ -45,11 +44,10 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaOfCPSVRetornoSITL GravarCPSV(EntradaGravarCPSV entrada)
         {
             var cpsv = entrada.CPSV;
-            cpsv.Codigo = NovoCodigo();
+            Guardar(cpsv, entrada.CodigoEmpresa);
             cpsv.NumeroCPSV = NovoCodigo();
             cpsv.DigitoVerificadorCPSV = Digito(cpsv.NumeroCPSV);
             cpsv.Situacao = SituacaoCPSV.Ativo;
-            Registros<InspecaoCPSV>().Add(cpsv);
             return new SaidaOfCPSVRetornoSITL
             {
                 Valor = new CPSVRetornoSITL
@@ -89,11 +87,10 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaGravarLITDAERRS GravarLITDAERRS(EntradaGravarLITDAERRS entrada)
         {
             var lit = entrada.InspecaoLITDAERRS;
-            lit.Codigo = NovoCodigo();
+            Guardar(lit, entrada.CodigoEmpresa);
             lit.NumeroLaudo = NovoCodigo();
             lit.DigitoVerificador = Digito(lit.NumeroLaudo);
             lit.Situacao = SituacaoLITDAERRS.Ativo;
-            Registros<InspecaoLITDAERRS>().Add(lit);
             return new SaidaGravarLITDAERRS { Laudo = lit };
         }
 
@@ -128,10 +125,9 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         public SaidaGravarDescontaminacao GravarDescontaminacao(EntradaGravarDescontaminacao entrada)
         {
             var descontaminacao = entrada.Descontaminacao;
-            descontaminacao.Codigo = NovoCodigo();
+            Guardar(descontaminacao, entrada.CodigoEmpresa);
             descontaminacao.NumeroDescontaminacao = NovoCodigo();
             descontaminacao.Situacao = SituacaoDescontaminacao.Ativo;
-            Registros<InspecaoDescontaminacao>().Add(descontaminacao);
             return new SaidaGravarDescontaminacao { Descontaminacao = descontaminacao };
         }
 
