@@ -64,9 +64,16 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return new SaidaGravarOrdemServicoVeiculo { OrdemServico = Guardar(os) };
         }
 
+        /// <summary>
+        /// An order that carries the number of a kept order replaces it; any other is kept under a new number.
+        /// </summary>
         public SaidaOfString GravarOS(EntradaOfOrdemServico entrada)
         {
-            return new SaidaOfString { Valor = Guardar(entrada.Valor).Numero.ToString() };
+            var ordens = Registros<OrdemServico>();
+            var indice = ordens.FindIndex(o => o.Numero == entrada.Valor.Numero);
+            if (indice >= 0)
+                ordens[indice] = entrada.Valor;
+            return new SaidaOfString { Valor = (indice >= 0 ? entrada.Valor : Guardar(entrada.Valor)).Numero.ToString() };
         }
 
         private OrdemServico Guardar(OrdemServico os)

@@ -2,7 +2,6 @@
 // Operations of WSEnvioZALDENEX.3.cs.
 using System;
 using System.Linq;
-using System.Text;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
 namespace ZenvaTro.PELSATRA.Servicos.Stubs
@@ -135,20 +134,20 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         }
 
         /// <summary>
-        /// Keeps the signed document as a CSV of the vehicle of the national base whose plate or
-        /// chassi it names.
+        /// Keeps the signed document as the CSV of the certificate awaiting signature that the
+        /// identification names, with that certificate's plate and chassi.
         /// </summary>
         public SaidaOfemissaoCsvRetorno AssinarCSV(EntradaAssinaturaCsvRequest entrada)
         {
-            var texto = Encoding.UTF8.GetString(entrada.csv.assinatura ?? new byte[0]);
-            var veiculo = Encontrar(Dados<ConsultaVeiculo>("Veiculos"), v => texto.Contains(v.Placa) || texto.Contains(v.Chassi), "O documento assinado não identifica um veículo da base nacional.");
+            var certificado = Encontrar(CertificadosAAssinar(), c => c.Numero == entrada.csv.identificacaoCsv,
+                "O certificado " + entrada.csv.identificacaoCsv + " não está aguardando assinatura.");
             var csv = new InspecaoCSVSerpro
             {
-                NumeroCSV = entrada.csv.identificacaoCsv,
+                NumeroCSV = certificado.Numero,
                 BinarioPDF = new Binario { Detalhe = entrada.csv.assinatura },
                 DataAssinatura = DateTime.Now,
                 Empresa = new Empresa { Codigo = entrada.CodigoEmpresa },
-                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = veiculo.Placa }, Chassi = new NumeroChassi { Valor = veiculo.Chassi } }
+                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = certificado.Placa }, Chassi = new NumeroChassi { Valor = certificado.Chassi } }
             };
             Registros<InspecaoCSVSerpro>().Add(csv);
             return new SaidaOfemissaoCsvRetorno

@@ -14,10 +14,18 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             // The call sends the company of the certificates as the request's organ.
             return new SaidaListarInspecaoCabecalhoCSVSerpro
             {
-                Certificados = Dados<InspecaoCabecalhoCSVSerpro>("CertificadosAssinar").Where(c => c.Empresa.Codigo == entrada.CodigoOrgao
+                Certificados = CertificadosAAssinar().Where(c => c.Empresa.Codigo == entrada.CodigoOrgao
                     && Confere(entrada.Placa.Valor, c.Placa) && Confere(entrada.Chassi.Valor, c.Chassi) && Confere(entrada.NumeroCSV, c.Numero)
                     && (!entrada.ValidaData || NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, c.DataHoraVistoria))).ToArray()
             };
+        }
+
+        /// <summary>
+        /// The certificates of Dados.xml that no AssinarCSV call of this run has signed.
+        /// </summary>
+        private InspecaoCabecalhoCSVSerpro[] CertificadosAAssinar()
+        {
+            return Dados<InspecaoCabecalhoCSVSerpro>("CertificadosAssinar").Where(c => !Registros<InspecaoCSVSerpro>().Any(csv => csv.NumeroCSV == c.Numero)).ToArray();
         }
 
         private static bool AutorizacaoVigente(Autorizacao a)

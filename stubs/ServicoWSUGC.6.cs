@@ -216,7 +216,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaGravarLIT GravarLIT(EntradaGravarLIT entrada)
         {
-            return new SaidaGravarLIT { LIT = Guardar(entrada.LIT, entrada.CodigoEmpresa) };
+            Guardar(entrada.LIT, entrada.CodigoEmpresa).NumeroLIT = NovoCodigo();
+            return new SaidaGravarLIT { LIT = entrada.LIT };
         }
 
         public SaidaListarLIT ListarLIT(EntradaListarLIT entrada)

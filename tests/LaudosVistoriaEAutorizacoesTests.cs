@@ -45,7 +45,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
 
             Assert.Equal(new[] { "CSV7001", "CSV7002" }, Numeros(null, "", null, false, 7));
             Assert.Equal(new[] { "CSV7002" }, Numeros(null, null, null, true, 7));
-            Assert.Equal(new[] { "CSV8001" }, Numeros("", null, null, false, 8));
+            Assert.Equal(new[] { "CSV8001" }, Numeros("", null, null, true, 8));
             Assert.Equal(new[] { "CSV7001" }, Numeros("CSA1B11", "9BWAA05U09P000001", "CSV7001", false, 7));
             Assert.Empty(Numeros("CSA1B11", null, "CSV7002", false, 7));
         }

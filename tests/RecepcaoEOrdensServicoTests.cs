@@ -57,13 +57,17 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         [Fact]
         public void OrdensDoVeiculoAbertasOuConcluidas()
         {
-            WSEnvioZALDENEX.GravarOrdemServicoVeiculo("OSV7B02", "9BWZZZ377VT070002", 11, null);
+            var os = WSEnvioZALDENEX.GravarOrdemServicoVeiculo("OSV7B02", "9BWZZZ377VT070002", 11, null);
             WSEnvioZALDENEX.GravarOrdemServicoVeiculo("OSV7B02", "9BWZZZ377VT070003", 11, null);
-            WSEnvioZALDENEX.GravarOS(new OrdemServico { Placa = new NumeroPlaca { Valor = "OSV7B02" }, Concluida = true, Empresa = new Empresa { Codigo = 8 } });
+            var lida = WSEnvioZALDENEX.ObterOS(os.Numero);
+            lida.Concluida = true;
+            lida.Empresa = new Empresa { Codigo = 8 };
+            WSEnvioZALDENEX.GravarOS(lida);
 
-            Assert.Equal(2, WSEnvioZALDENEX.ListarOrdemServicoVeiculo("OSV7B02", null, false).Count);
+            Assert.Equal("9BWZZZ377VT070003", Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoVeiculo("OSV7B02", null, false)).Chassi.Valor);
             Assert.Equal("OSV7B02", Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoVeiculo("", "9BWZZZ377VT070003", false)).Placa.Valor);
             var concluida = Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoVeiculo("OSV7B02", "", true));
+            Assert.Equal(os.Numero, concluida.Numero);
             Assert.Equal("Inspeções Veiculares Centro", concluida.Empresa.Nome);
         }
 

@@ -91,24 +91,35 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         }
 
         [Fact]
-        public void AssinaturaDoCSVGuardaODocumentoDoVeiculo()
+        public void AssinaturaDoCSVGuardaOCertificadoQueSaiDaListaAAssinar()
         {
-            var ativo = WSEnvioZALDENEX.AssinarCSV("CSV-8-0001", Documento("CSV-8-0001", "HIJ7K89"), false);
-            var aguardando = WSEnvioZALDENEX.AssinarCSV("CSV-8-0002", Documento("CSV-8-0002", "9BWZZZ377VT004251"), true);
+            Func<string, bool> aAssinar = numero => WSEnvioZALDENEX.ListarCertificadoAssinarCSV(null, null, numero, false, default(DateTime), default(DateTime), 8).Any();
 
-            Assert.Equal(new[] { "CSV-8-0001", "9BM958074EB987654" }, new[] { ativo.identificacaoCsv, ativo.chassiVeiculo });
-            Assert.Equal(estado.ativo, ativo.estado);
-            Assert.Equal(new[] { "CSV-8-0002", "9BWZZZ377VT004251" }, new[] { aguardando.identificacaoCsv, aguardando.chassiVeiculo });
-            Assert.Equal(estado.aguardandoAceite, aguardando.estado);
+            NaEmpresa(8, () =>
+            {
+                Assert.True(aAssinar("CSV8002"));
+                var ativo = WSEnvioZALDENEX.AssinarCSV("CSV8002", Documento("CSV8002"), false);
+                var aguardando = WSEnvioZALDENEX.AssinarCSV("CSV8003", Documento("CSV8003"), true);
+
+                Assert.Equal(new[] { "CSV8002", "9BWAA05U09P000004" }, new[] { ativo.identificacaoCsv, ativo.chassiVeiculo });
+                Assert.Equal(estado.ativo, ativo.estado);
+                Assert.Equal(new[] { "CSV8003", "9BWAA05U09P000005" }, new[] { aguardando.identificacaoCsv, aguardando.chassiVeiculo });
+                Assert.Equal(estado.aguardandoAceite, aguardando.estado);
+                Assert.False(aAssinar("CSV8002"));
+                Assert.Equal("CSA4B44", WSEnvioZALDENEX.ConsultarCSVPorNumero("CSV8002", "9BWAA05U09P000004").Veiculo.Placa.Valor);
+            });
         }
 
         [Fact]
         public void InspecaoAnteriorEhUmCSVAssinadoAntesDaData()
         {
-            WSEnvioZALDENEX.AssinarCSV("CSV-8-0003", Documento("CSV-8-0003", "DEF4G56"), false);
+            NaEmpresa(8, () =>
+            {
+                WSEnvioZALDENEX.AssinarCSV("CSV8004", Documento("CSV8004"), false);
 
-            Assert.True(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("DEF4G56", DateTime.Now.AddDays(1)));
-            Assert.False(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("DEF4G56", DateTime.Now.AddDays(-1)));
+                Assert.True(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(1)));
+                Assert.False(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(-1)));
+            });
         }
 
         [Fact]
@@ -130,12 +141,25 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Contains("Veículo não encontrado", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBIN("DEF4G56", "00123456789")).Message);
             Assert.Contains("UF RS", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSVNovo(7, 11, "ABC1D23", null, null, null, null, "RS")).Message);
             Assert.Throws<SoapException>(() => WSEnvioZALDENEX.ObterConsultaBINCSVNovoPrototipo(7, 11, "9BWZZZ377VT000808"));
-            Assert.Throws<SoapException>(() => WSEnvioZALDENEX.AssinarCSV("CSV-8-0004", Documento("CSV-8-0004", "ZZZ9Z99"), false));
+            Assert.Contains("não está aguardando assinatura", Assert.Throws<SoapException>(() => WSEnvioZALDENEX.AssinarCSV("CSV9999", Documento("CSV9999"), false)).Message);
         }
 
-        private static byte[] Documento(string identificacao, string veiculo)
+        private static byte[] Documento(string identificacao)
         {
-            return Encoding.UTF8.GetBytes("%PDF CSV " + identificacao + " veículo " + veiculo + " " + DateTime.Now.ToString("s"));
+            return Encoding.UTF8.GetBytes("%PDF CSV " + identificacao + " " + DateTime.Now.ToString("s"));
+        }
+
+        private static void NaEmpresa(int empresa, Action chamadas)
+        {
+            WSEnvioZALDENEX.Inicializar(empresa, ServicoWSUGCFixture.CodigoOrgao);
+            try
+            {
+                chamadas();
+            }
+            finally
+            {
+                WSEnvioZALDENEX.Inicializar(ServicoWSUGCFixture.CodigoEmpresa, ServicoWSUGCFixture.CodigoOrgao);
+            }
         }
     }
 }
