@@ -71,9 +71,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             var ordens = Registros<OrdemServico>();
             var indice = ordens.FindIndex(o => o.Numero == entrada.Valor.Numero);
-            if (indice >= 0)
+            if (indice < 0)
+                Guardar(entrada.Valor);
+            else
                 ordens[indice] = entrada.Valor;
-            return new SaidaOfString { Valor = (indice >= 0 ? entrada.Valor : Guardar(entrada.Valor)).Numero.ToString() };
+            return new SaidaOfString { Valor = entrada.Valor.Numero.ToString() };
         }
 
         private OrdemServico Guardar(OrdemServico os)

@@ -95,31 +95,25 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         {
             Func<string, bool> aAssinar = numero => WSEnvioZALDENEX.ListarCertificadoAssinarCSV(null, null, numero, false, default(DateTime), default(DateTime), 8).Any();
 
-            NaEmpresa(8, () =>
-            {
-                Assert.True(aAssinar("CSV8002"));
-                var ativo = WSEnvioZALDENEX.AssinarCSV("CSV8002", Documento("CSV8002"), false);
-                var aguardando = WSEnvioZALDENEX.AssinarCSV("CSV8003", Documento("CSV8003"), true);
+            Assert.True(aAssinar("CSV8002"));
+            var ativo = WSEnvioZALDENEX.AssinarCSV("CSV8002", Documento("CSV8002"), false);
+            var aguardando = WSEnvioZALDENEX.AssinarCSV("CSV8003", Documento("CSV8003"), true);
 
-                Assert.Equal(new[] { "CSV8002", "9BWAA05U09P000004" }, new[] { ativo.identificacaoCsv, ativo.chassiVeiculo });
-                Assert.Equal(estado.ativo, ativo.estado);
-                Assert.Equal(new[] { "CSV8003", "9BWAA05U09P000005" }, new[] { aguardando.identificacaoCsv, aguardando.chassiVeiculo });
-                Assert.Equal(estado.aguardandoAceite, aguardando.estado);
-                Assert.False(aAssinar("CSV8002"));
-                Assert.Equal("CSA4B44", WSEnvioZALDENEX.ConsultarCSVPorNumero("CSV8002", "9BWAA05U09P000004").Veiculo.Placa.Valor);
-            });
+            Assert.Equal(new[] { "CSV8002", "9BWAA05U09P000004" }, new[] { ativo.identificacaoCsv, ativo.chassiVeiculo });
+            Assert.Equal(estado.ativo, ativo.estado);
+            Assert.Equal(new[] { "CSV8003", "9BWAA05U09P000005" }, new[] { aguardando.identificacaoCsv, aguardando.chassiVeiculo });
+            Assert.Equal(estado.aguardandoAceite, aguardando.estado);
+            Assert.False(aAssinar("CSV8002"));
+            Assert.Equal("CSA4B44", WSEnvioZALDENEX.ConsultarCSVPorNumero("CSV8002", "9BWAA05U09P000004").Veiculo.Placa.Valor);
         }
 
         [Fact]
         public void InspecaoAnteriorEhUmCSVAssinadoAntesDaData()
         {
-            NaEmpresa(8, () =>
-            {
-                WSEnvioZALDENEX.AssinarCSV("CSV8004", Documento("CSV8004"), false);
+            WSEnvioZALDENEX.AssinarCSV("CSV8004", Documento("CSV8004"), false);
 
-                Assert.True(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(1)));
-                Assert.False(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(-1)));
-            });
+            Assert.True(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(1)));
+            Assert.False(WSEnvioZALDENEX.ValidarInspecaoAnteriorCSV("CSA6B66", DateTime.Now.AddDays(-1)));
         }
 
         [Fact]
@@ -147,19 +141,6 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
         private static byte[] Documento(string identificacao)
         {
             return Encoding.UTF8.GetBytes("%PDF CSV " + identificacao + " " + DateTime.Now.ToString("s"));
-        }
-
-        private static void NaEmpresa(int empresa, Action chamadas)
-        {
-            WSEnvioZALDENEX.Inicializar(empresa, ServicoWSUGCFixture.CodigoOrgao);
-            try
-            {
-                chamadas();
-            }
-            finally
-            {
-                WSEnvioZALDENEX.Inicializar(ServicoWSUGCFixture.CodigoEmpresa, ServicoWSUGCFixture.CodigoOrgao);
-            }
         }
     }
 }
