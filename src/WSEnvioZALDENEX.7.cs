@@ -91,8 +91,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 			var func = new Func<EntradaListarCPSV, SaidaListarCPSV>(e => WS.ListarCPSV(e));
 			var saida = Executa(func, entrada);
 
-			// There is no null check here: if the service returns no CPSVs array, ToList throws
-			// ArgumentNullException.
+			if (saida.CPSVs == null) return null;
+
 			return saida.CPSVs.ToList();
 		}
 

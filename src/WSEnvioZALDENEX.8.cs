@@ -112,9 +112,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             Func<EntradaListarNumeracaoGLP, SaidaListarNumeracaoGLP> ic = e => WS.ListarNumeracaoGLP(e);
             SaidaListarNumeracaoGLP w = Executa(ic, entrada, null, 100);
 
-            // Unlike ListarGLP, there is no null check here: if the reply has no NumeracaoGLP
-            // array, ToList throws ArgumentNullException.
-            return w.NumeracaoGLP.ToList();
+            return w.NumeracaoGLP == null ? null : w.NumeracaoGLP.ToList();
         }
 
         public static void AtualizarNumeracaoGLP(InspecaoGLPFracionadoNumeracao dados, int codEmpresa)
@@ -177,9 +175,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             Func<EntradaInspecaoMovelModalidade, SaidaOfListOfInspecaoMovel> l = e => WS.ListarInspecaoMovelModalidade(e);
             SaidaOfListOfInspecaoMovel w = Executa(l, entrada, null, 100);
-            // Valor is converted without a null check, so a reply without a list raises
-            // ArgumentNullException.
-            return w.Valor.ToList();
+            return w.Valor == null ? null : w.Valor.ToList();
         }
 
         public static SaidaInspecaoMovelFoto[] ListarInspecaoMovelFoto(int codigo)
@@ -292,9 +288,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.dataFim = dataFinal;
 
             Func<EntradaDeclaracaoSeloGNV, SaidaOfListOfDeclaracaoSeloGNV> f = e => WS.ListarDeclaracaoSeloCSV(e);
-            // The filter names differ here (dataInicio, dataFim), and Valor is converted without a
-            // null check, so a reply without a list throws.
-            return Executa(f, entrada, null, 100).Valor.ToList();
+            // The filter names differ here (dataInicio, dataFim).
+            SaidaOfListOfDeclaracaoSeloGNV w = Executa(f, entrada, null, 100);
+            return w.Valor == null ? null : w.Valor.ToList();
         }
     }
 }

@@ -60,7 +60,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaListarCPSV ListarCPSV(EntradaListarCPSV entrada)
         {
-            return new SaidaListarCPSV { CPSVs = Registros<InspecaoCPSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
+            return new SaidaListarCPSV { CPSVs = Encontrados(Registros<InspecaoCPSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao))) };
         }
 
         public SaidaObterCPSV ObterCPSV(EntradaObterCPSV entrada)

@@ -77,8 +77,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarNumeracaoGLP
             {
-                NumeracaoGLP = Registros<InspecaoGLPFracionadoNumeracao>().Where(n => n.CodigoEmpresa == entrada.CodEmpresa
-                    && NoPeriodo(entrada.DataInicial, entrada.DataFinal, n.DataSolicitacao) && Confere(entrada.NumeroOrdemConfeccao, n.NumeroOrdemConfeccao)).ToArray()
+                NumeracaoGLP = Encontrados(Registros<InspecaoGLPFracionadoNumeracao>().Where(n => n.CodigoEmpresa == entrada.CodEmpresa
+                    && NoPeriodo(entrada.DataInicial, entrada.DataFinal, n.DataSolicitacao) && Confere(entrada.NumeroOrdemConfeccao, n.NumeroOrdemConfeccao)))
             };
         }
 
@@ -119,8 +119,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaOfListOfInspecaoMovel
             {
-                Valor = Registros<InspecaoMovel>().Where(i => Confere(entrada.Placa, i.Placa) && Confere(entrada.Chassi, i.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, i.DataInicio)
-                    && i.CodEmpresa == entrada.CodEmpresa && i.CodConfiguracaoModalidadeMovel == entrada.CodModalidade).ToArray()
+                Valor = Encontrados(Registros<InspecaoMovel>().Where(i => Confere(entrada.Placa, i.Placa) && Confere(entrada.Chassi, i.Chassi) && NoPeriodo(entrada.DataInicial, entrada.DataFinal, i.DataInicio)
+                    && i.CodEmpresa == entrada.CodEmpresa && i.CodConfiguracaoModalidadeMovel == entrada.CodModalidade))
             };
         }
 

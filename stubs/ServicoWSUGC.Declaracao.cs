@@ -18,8 +18,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaOfListOfDeclaracaoSeloGNV
             {
-                Valor = Registros<DeclaracaoSeloGNV>().Where(d => Confere(entrada.Placa, d.Placa) && Confere(entrada.Chassi, d.Chassi)
-                    && Confere(entrada.NumeroInspecao, d.NumeroInspecao) && NoPeriodo(entrada.dataInicio, entrada.dataFim, d.DataDeclaracao)).ToArray()
+                Valor = Encontrados(Registros<DeclaracaoSeloGNV>().Where(d => Confere(entrada.Placa, d.Placa) && Confere(entrada.Chassi, d.Chassi)
+                    && Confere(entrada.NumeroInspecao, d.NumeroInspecao) && NoPeriodo(entrada.dataInicio, entrada.dataFim, d.DataDeclaracao)))
             };
         }
 

@@ -103,6 +103,16 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
             return Documento(titulo, inspecao.Veiculo?.Placa?.Valor, inspecao.Veiculo?.Chassi?.Valor, inspecao.DataInspecao, linhas);
         }
 
+        /// <summary>
+        /// The records a listing found, or no array when it found none, as the service answers
+        /// its CPSV, GLP numbering, mobile inspection and selo GNV listings.
+        /// </summary>
+        private static T[] Encontrados<T>(IEnumerable<T> registros)
+        {
+            var lista = registros.ToArray();
+            return lista.Length == 0 ? null : lista;
+        }
+
         private static bool ConfereVeiculo(Inspecao inspecao, NumeroPlaca placa, NumeroChassi chassi)
         {
             return Confere(placa?.Valor, inspecao.Veiculo?.Placa?.Valor) && Confere(chassi?.Valor, inspecao.Veiculo?.Chassi?.Valor);

@@ -19,7 +19,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
 
             var declaracao = Assert.Single(porPlaca);
             Assert.Equal(declaracao.Codigo, Assert.Single(porChassiEInspecao).Codigo);
-            Assert.Empty(foraDoPeriodo);
+            Assert.Null(foraDoPeriodo);
 
             var lida = WSEnvioZALDENEX.ObterDeclaracao(declaracao.Codigo);
             Assert.Equal("S-2", lida.NumeroSelo);

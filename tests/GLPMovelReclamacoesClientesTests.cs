@@ -139,7 +139,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Equal(SituacaoGLP.Ativo, segunda.Situacao);
             Assert.NotEqual(Assert.Single(Numeracoes("OC-NG-1")).Codigo, segunda.Codigo);
             Assert.Equal(new[] { "OC-NG-1" }, WSEnvioZALDENEX.ListarSolicitacoesNumeracaoGLP(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), null).Select(n => n.NumeroOrdemConfeccao).Where(o => o.StartsWith("OC-NG")));
-            Assert.Empty(WSEnvioZALDENEX.ListarSolicitacoesNumeracaoGLP(new DateTime(2026, 7, 1), null, "OC-NG-2"));
+            Assert.Null(WSEnvioZALDENEX.ListarSolicitacoesNumeracaoGLP(new DateTime(2026, 7, 1), null, "OC-NG-2"));
         }
 
         [Fact]
@@ -151,7 +151,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             numeracao.NumeroOrdemConfeccao = "OC-NG-3B";
             WSEnvioZALDENEX.AtualizarNumeracaoGLP(numeracao, Empresa);
 
-            Assert.Empty(Numeracoes("OC-NG-3"));
+            Assert.Null(Numeracoes("OC-NG-3"));
             Assert.Equal(numeracao.Codigo, Assert.Single(Numeracoes("OC-NG-3B")).Codigo);
         }
 
@@ -193,7 +193,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Equal(new[] { a, b }, listar("MOV3A01", null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
             Assert.Equal(new[] { b }, listar("", "9BWMOV00000000302", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
             Assert.Equal(new[] { a }, listar("MOV3A01", null, new DateTime(2026, 3, 1), new DateTime(2026, 5, 31)));
-            Assert.Empty(listar("MOV3A01", "9BWMOV00000000303", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+            Assert.Null(WSEnvioZALDENEX.ListarInspecaoMovelModalidade("MOV3A01", "9BWMOV00000000303", new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             var cpsv = Assert.Single(WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Dezembro));
             Assert.Equal(b.NumeroCPSV, cpsv.NumeroCPSV);
             Assert.Equal(a.NumeroCPSV, Assert.Single(WSEnvioZALDENEX.ListarCPSV("9BWCPS00000000001", "", Janeiro, Dezembro)).NumeroCPSV);
-            Assert.Empty(WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Marco));
+            Assert.Null(WSEnvioZALDENEX.ListarCPSV(null, "CPS7B02", Janeiro, Marco));
 
             var documento = WSEnvioZALDENEX.ObterCPSV(b.NumeroCPSV, b.DigitoVerificador);
             Assert.Equal(b.CPSV, documento);
