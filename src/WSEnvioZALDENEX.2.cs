@@ -84,9 +84,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             request.Concluidas = concluidas;
 
             SaidaListarOrdemServicoVeiculo response = Executa(e => WS.ListarOrdemServicoVeiculo(e), request, maximaTentativas: 100);
-            // ToList throws if the service returns a null OrdensServico array; an empty array
-            // yields an empty list.
-            return response.OrdensServico.ToList();
+            // A null OrdensServico array, like an empty one, yields an empty list.
+            return response.OrdensServico == null ? new List<ZenvaTro.PELSATRA.Servicos.ZALDENEX.OrdemServico>() : response.OrdensServico.ToList();
         }
 
         public static List<ZenvaTro.PELSATRA.Servicos.ZALDENEX.OrdemServico> ListarOrdemServicoRecente(DateTime data, int? numero)
@@ -97,7 +96,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             request.Numero = numero;
 
             SaidaListarOrdemServicoRecente response = Executa(e => WS.ListarOrdemServicoRecente(e), request, maximaTentativas: 100);
-            return response.OrdensServico.ToList();
+            return response.OrdensServico == null ? new List<ZenvaTro.PELSATRA.Servicos.ZALDENEX.OrdemServico>() : response.OrdensServico.ToList();
         }
 
         public static ZenvaTro.PELSATRA.Servicos.ZALDENEX.OrdemServico GravarOrdemServicoVeiculo(string placa, string chassi, int codigoUsuarioPortal, ZenvaTro.PELSATRA.Servicos.ZALDENEX.Certificado certificado)

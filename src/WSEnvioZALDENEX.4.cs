@@ -81,9 +81,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             SaidaListarLaudoCabecalhoSISCSV entrada = Executa<EntradaListarLaudoCabecalhoSISCSV, SaidaListarLaudoCabecalhoSISCSV>(e => WS.ListarLaudoCabecalhoSISCSV(e), envdata);
 
-            // Unlike ListarCertificadoAssinarCSV, a null Laudos array is not guarded here; ToList
-            // throws ArgumentNullException in that case.
-            return entrada.Laudos.ToList();
+            // As in ListarCertificadoAssinarCSV, a null Laudos array yields an empty list.
+            return entrada.Laudos == null ? new List<LaudoCabecalhoDENATRAN>() : entrada.Laudos.ToList();
         }
 
         public static LaudoRetornoDENATRAN CadastrarLaudo(InspecaoVistoria vistoria, int codigoUsuarioPortal, int? codigoLaudoProcede)
@@ -130,9 +129,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             SaidaOfListOfTentativaConsultaBIN entrada = Executa<EntradaListarTentativaConsultaBIN, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaBIN(e), envdata);
 
-            // A null Valor from the service makes ToList throw ArgumentNullException; no
-            // empty-list fallback is applied here.
-            return entrada.Valor.ToList();
+            // A null Valor from the service yields an empty list.
+            return entrada.Valor == null ? new List<TentativaConsultaBIN>() : entrada.Valor.ToList();
         }
 
         public static ConsultaValidacaoVistoria ObterValidacaoVistoriaSCLV(string placa, string chassi)
@@ -208,9 +206,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             SaidaOfListOfTentativaConsultaBIN entrada = Executa<EntradaListarTentativasConsultaRENAVAMSCLV, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaRENAVAMSCLV(e), envdata);
 
-            // Same as ListaTentativaConsultaBIN: a null Valor makes ToList throw rather than
-            // return an empty list.
-            return entrada.Valor.ToList();
+            // Same as ListaTentativaConsultaBIN: a null Valor yields an empty list.
+            return entrada.Valor == null ? new List<TentativaConsultaBIN>() : entrada.Valor.ToList();
         }
 
         public static List<LaudoCabecalhoSCLV> ListarLaudoSCLV(string placa, string chassi, DateTime dataHoraInicial, DateTime dataHoraFinal)
@@ -228,9 +225,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             var entrada = Executa<EntradaListarLaudoCabecalhoSCLV, SaidaListarLaudoCabecalhoSCLV>(e => WS.ListarLaudoCabecalhoSCLV(e), envdata);
 
-            // A null Laudos array makes ToList throw ArgumentNullException; callers get no
-            // empty-list fallback.
-            return entrada.Laudos.ToList();
+            // A null Laudos array yields an empty list.
+            return entrada.Laudos == null ? new List<LaudoCabecalhoSCLV>() : entrada.Laudos.ToList();
         }
 
         public static LaudoRetornoSCLV CadastrarLaudoSCLV(InspecaoVistoriaSCLV vistoria, int codigoUsuarioPortal, bool enviarAceite)
@@ -284,8 +280,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 
             SaidaListarAutorizacao entrada = Executa<EntradaListarAutorizacao, SaidaListarAutorizacao>(e => WS.ListarAutorizacao(e), envdata);
 
-            // A null Autorizacoes array makes ToList throw ArgumentNullException.
-            return entrada.Autorizacoes.ToList();
+            // A null Autorizacoes array yields an empty list.
+            return entrada.Autorizacoes == null ? new List<Autorizacao>() : entrada.Autorizacoes.ToList();
         }
 
         public static List<Escopo> ListarEscopoAutorizacao(int autorizacao)

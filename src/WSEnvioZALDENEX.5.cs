@@ -119,9 +119,8 @@ namespace ZenvaTro.PELSATRA.Servicos
 			var ws = new Func<EntradaListarCSV, SaidaListarCSV>((e) => WS.ListarCSV(e));
 			var retorno = Executa(ws, entrada);
 
-			// ToList assumes the service returns a CSVs array and never null. A null array would
-			// throw here.
-			return retorno.CSVs.ToList();
+			// A null CSVs array yields an empty list.
+			return retorno.CSVs == null ? new System.Collections.Generic.List<InspecaoCSV>() : retorno.CSVs.ToList();
 		}
 
 		/// <summary>
@@ -143,7 +142,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			var ws = new Func<EntradaListarCSVNovo, SaidaListarCSVNovo>((e) => WS.ListarCSVNovo(e));
 			var retorno = Executa(ws, entrada);
 
-			return retorno.CSVs.ToList();
+			return retorno.CSVs == null ? new System.Collections.Generic.List<InspecaoCSVSerpro>() : retorno.CSVs.ToList();
 		}
 
 		public static InspecaoCSV ObterCSV(int numero, int digitoVerificador)
@@ -268,7 +267,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			var ws = new Func<EntradaListarCVCCabecalho, SaidaListarCVCCabecalho>((e) => WS.ListarCVC(e));
 			var retorno = Executa(ws, entrada);
 
-			return retorno.CVCs.ToList();
+			return retorno.CVCs == null ? new System.Collections.Generic.List<InspecaoCVC>() : retorno.CVCs.ToList();
 		}
 
 		public static byte[] ObterCVC(int numero, int digito)

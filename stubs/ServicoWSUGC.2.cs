@@ -101,8 +101,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarOrdemServicoVeiculo
             {
-                OrdensServico = Registros<OrdemServico>().Where(o => Confere(entrada.Placa?.Valor, o.Placa?.Valor) && Confere(entrada.Chassi?.Valor, o.Chassi?.Valor)
-                    && o.Concluida == entrada.Concluidas).ToArray()
+                OrdensServico = Encontrados(Registros<OrdemServico>().Where(o => Confere(entrada.Placa?.Valor, o.Placa?.Valor) && Confere(entrada.Chassi?.Valor, o.Chassi?.Valor)
+                    && o.Concluida == entrada.Concluidas))
             };
         }
 
@@ -110,7 +110,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarOrdemServicoRecente
             {
-                OrdensServico = Registros<OrdemServico>().Where(o => NoPeriodo(entrada.Data, null, o.Data) && Confere(entrada.Numero, o.Numero)).ToArray()
+                OrdensServico = Encontrados(Registros<OrdemServico>().Where(o => NoPeriodo(entrada.Data, null, o.Data) && Confere(entrada.Numero, o.Numero)))
             };
         }
 

@@ -37,8 +37,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarAutorizacao
             {
-                Autorizacoes = Dados<Autorizacao>("Autorizacoes").Where(a => Confere(entrada.Placa?.Valor, a.Placa?.Valor) && Confere(entrada.Chassi?.Valor, a.Chassi?.Valor)
-                    && (entrada.CodigoAutorizacao == 0 || a.Codigo == entrada.CodigoAutorizacao) && (entrada.MostrarVencidas || AutorizacaoVigente(a))).ToArray()
+                Autorizacoes = Encontrados(Dados<Autorizacao>("Autorizacoes").Where(a => Confere(entrada.Placa?.Valor, a.Placa?.Valor) && Confere(entrada.Chassi?.Valor, a.Chassi?.Valor)
+                    && (entrada.CodigoAutorizacao == 0 || a.Codigo == entrada.CodigoAutorizacao) && (entrada.MostrarVencidas || AutorizacaoVigente(a))))
             };
         }
 
@@ -98,8 +98,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarLaudoCabecalhoSISCSV
             {
-                Laudos = Registros<InspecaoVistoria>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
-                    .Select(CabecalhoDENATRAN).ToArray()
+                Laudos = Encontrados(Registros<InspecaoVistoria>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
+                    .Select(CabecalhoDENATRAN))
             };
         }
 
@@ -136,8 +136,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaOfListOfTentativaConsultaBIN
             {
-                Valor = Registros<Tuple<int, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item2.CodConsultaBIN == entrada.CodConsultaBIN)
-                    .Select(t => t.Item2).ToArray()
+                Valor = Encontrados(Registros<Tuple<int, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item2.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item2))
             };
         }
 
@@ -182,8 +182,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaOfListOfTentativaConsultaBIN
             {
-                Valor = Registros<Tuple<int, string, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item3.CodConsultaBIN == entrada.CodConsultaBIN)
-                    .Select(t => t.Item3).ToArray()
+                Valor = Encontrados(Registros<Tuple<int, string, TentativaConsultaBIN>>().Where(t => t.Item1 == entrada.CodECV && t.Item3.CodConsultaBIN == entrada.CodConsultaBIN)
+                    .Select(t => t.Item3))
             };
         }
 
@@ -209,13 +209,13 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarLaudoCabecalhoSCLV
             {
-                Laudos = Registros<InspecaoVistoriaSCLV>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor)
+                Laudos = Encontrados(Registros<InspecaoVistoriaSCLV>().Where(l => Confere(entrada.Placa?.Valor, l.Placa?.Valor) && Confere(entrada.Chassi?.Valor, l.Chassi?.Valor)
                     && NoPeriodo(entrada.DataHoraInicial, entrada.DataHoraFinal, l.DataInspecao))
                     .Select(l => new LaudoCabecalhoSCLV
                     {
                         Numero = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, Placa = l.Placa?.Valor, Chassi = l.Chassi?.Valor,
                         Status = l.Situacao.ToString(), DataHoraVistoria = l.DataInspecao, CodApontamentoVistoria = l.ApontamentoVistoria?.Codigo ?? 0
-                    }).ToArray()
+                    }))
             };
         }
 

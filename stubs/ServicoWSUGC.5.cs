@@ -32,8 +32,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarCSV
             {
-                CSVs = Registros<InspecaoCSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
-                    && (entrada.CodigoCSV == 0 || c.Codigo == entrada.CodigoCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
+                CSVs = Encontrados(Registros<InspecaoCSV>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                    && (entrada.CodigoCSV == 0 || c.Codigo == entrada.CodigoCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)))
             };
         }
 
@@ -83,8 +83,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         {
             return new SaidaListarCSVNovo
             {
-                CSVs = Registros<InspecaoCSVSerpro>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
-                    && Confere(entrada.CodigoCSV, c.NumeroCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)).ToArray()
+                CSVs = Encontrados(Registros<InspecaoCSVSerpro>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)
+                    && Confere(entrada.CodigoCSV, c.NumeroCSV) && (entrada.CodigoAutorizacao == 0 || c.Autorizacao?.Codigo == entrada.CodigoAutorizacao)))
             };
         }
 
@@ -148,7 +148,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaListarCVCCabecalho ListarCVC(EntradaListarCVCCabecalho entrada)
         {
-            return new SaidaListarCVCCabecalho { CVCs = Registros<InspecaoCVC>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao)).ToArray() };
+            return new SaidaListarCVCCabecalho { CVCs = Encontrados(Registros<InspecaoCVC>().Where(c => ConfereVeiculo(c, entrada.Placa, entrada.Chassi) && NoPeriodo(entrada.DataIni, entrada.DataFim, c.DataInspecao))) };
         }
 
         public SaidaObterCVC ObterCVC(EntradaObterCVC entrada)

@@ -99,6 +99,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             var semPlaca = WSEnvioZALDENEX.ListarLaudo("", new DateTime(2026, 5, 20), new DateTime(2026, 5, 21)).Select(l => l.Numero).ToList();
             Assert.Contains(maio.NumeroLaudo, semPlaca);
             Assert.Contains(outraPlaca.NumeroLaudo, semPlaca);
+            Assert.Empty(WSEnvioZALDENEX.ListarLaudo("LVS1A11", new DateTime(2026, 6, 1), new DateTime(2026, 6, 30)));
 
             var ultimo = WSEnvioZALDENEX.ObterUltimoLaudo("LVS1A11");
             Assert.Equal(maio.NumeroLaudo, ultimo.Numero);
@@ -211,6 +212,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             Assert.Contains("Laudo SCLV " + retorno.NumeroLaudo + "-" + retorno.DigitoVerificador, Encoding.UTF8.GetString(retorno.Laudo));
             Assert.Equal(retorno.NumeroLaudo, Assert.Single(WSEnvioZALDENEX.ListarLaudoSCLV("LVS8H88", null, new DateTime(2026, 8, 1), new DateTime(2026, 8, 31))).Numero);
             Assert.Equal(new[] { retorno.NumeroLaudo, setembro.NumeroLaudo }, WSEnvioZALDENEX.ListarLaudoSCLV(null, "9BWLVS00000000088", DateTime.MinValue, DateTime.MaxValue).Select(l => l.Numero));
+            Assert.Empty(WSEnvioZALDENEX.ListarLaudoSCLV("LVS8H88", null, new DateTime(2026, 10, 1), new DateTime(2026, 10, 31)));
         }
 
         [Fact]

@@ -69,6 +69,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             var concluida = Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoVeiculo("OSV7B02", "", true));
             Assert.Equal(os.Numero, concluida.Numero);
             Assert.Equal("Inspeções Veiculares Centro", concluida.Empresa.Nome);
+            Assert.Empty(WSEnvioZALDENEX.ListarOrdemServicoVeiculo("OSV7B09", null, false));
         }
 
         [Fact]
@@ -80,6 +81,7 @@ namespace ZenvaTro.PELSATRA.Servicos.Tests
             var recente = Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoRecente(new DateTime(2024, 3, 1), null), o => o.Placa?.Valor == "OSR7C03");
             Assert.Equal(new DateTime(2024, 6, 10), recente.Data);
             Assert.Equal(recente.Data, Assert.Single(WSEnvioZALDENEX.ListarOrdemServicoRecente(DateTime.MinValue, recente.Numero)).Data);
+            Assert.Empty(WSEnvioZALDENEX.ListarOrdemServicoRecente(DateTime.MaxValue, null));
         }
 
         [Fact]
