@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.2.cs.
+// Operations of WSEnvioZALDENEX.RecepcaoEOrdensServico.cs.
 using System;
 using System.Linq;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;

@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.4.cs.
+// Operations of WSEnvioZALDENEX.LaudosVistoriaEAutorizacoes.cs.
 using System;
 using System.Linq;
 using System.Text;

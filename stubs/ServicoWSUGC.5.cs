@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.5.cs.
+// Operations of WSEnvioZALDENEX.CertificadosCSVCVC.cs.
 using System;
 using System.Linq;
 using System.Text;

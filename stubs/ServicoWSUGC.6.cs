@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.6.cs.
+// Operations of WSEnvioZALDENEX.CertificadosCIeLIT.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.7.cs.
+// Operations of WSEnvioZALDENEX.LaudosCPSVDescontaminacao.cs.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in of the WSUGC service, for tests and tries; not the real service.
-// Operations of WSEnvioZALDENEX.8.cs.
+// Operations of WSEnvioZALDENEX.GLPMovelReclamacoesClientes.cs.
 using System.Linq;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
