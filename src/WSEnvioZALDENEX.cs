@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Uteis;
+using ZenvaTro.Uteis;
 using System.IO.Compression;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
 
@@ -154,7 +154,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 
         public static void GravarFoto(EntradaObterFoto entrada)
         {
-            var saida = Executa(WS.GravarFoto, entrada);
+            Executa(WS.GravarFoto, entrada);
         }
         /// <summary>
         /// The argument is the photo's integer code, wrapped in the generic Int32 request.
@@ -169,7 +169,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         public static void DesativarFoto(int entrada)
         {
             var enviar = new EntradaOfInt32() { Valor = entrada };
-            var saida = Executa(WS.DesativarFoto, enviar);
+            Executa(WS.DesativarFoto, enviar);
         }
 
         public static CEP ListarCEPPorNumero(string cep)

@@ -1,4 +1,4 @@
-namespace Uteis
+namespace ZenvaTro.Uteis
 {
     /// <summary>
     /// Category of a mobile inspection photo, sent as its number.
@@ -9,8 +9,4 @@ namespace Uteis
         Dianteira = 2,
         Panoramica = 3
     }
-}
-
-namespace ZenvaTro.Uteis
-{
 }
