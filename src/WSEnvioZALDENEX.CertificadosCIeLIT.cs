@@ -106,8 +106,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             
             var chamadaWebService = new Func<EntradaOfEntradaInspecaoCIExpress, SaidaInspecaoCIExpress>(e => WS.GravarCIExpress(e));
 
-            var saida = chamadaWebService.Executa(entrada, null, 240);
-            return saida;
+            return chamadaWebService.Executa(entrada, null, 240);
         }
 
         /// <summary>
@@ -131,8 +130,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.Placa = placa;
             entrada.CodEmpresa = _codigoEmpresa;
             var chamadaWebService = new Func<EntradaObterInspecaoAnterior, SaidaObterInspecaoAnterior>(e => WS.ObterInspecaoAnteriorCI(e));
-            var saida = chamadaWebService.Executa(entrada, null, 240);
-            return saida;
+            return chamadaWebService.Executa(entrada, null, 240);
         }
 
         #region CIV
@@ -206,8 +204,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.Placa = placa;
             entrada.CodEmpresa = _codigoEmpresa;
             var chamadaWebService = new Func<EntradaObterInspecaoAnterior, SaidaObterInspecaoAnterior>(e => WS.ObterInspecaoAnteriorCIV(e));
-            var saida = chamadaWebService.Executa(entrada, null, 240);
-            return saida;
+            return chamadaWebService.Executa(entrada, null, 240);
         }
 
         #endregion CIV
@@ -295,8 +292,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.Placa = placa;
             entrada.CodEmpresa = _codigoEmpresa;
             var chamadaWebService = new Func<EntradaObterInspecaoAnterior, SaidaObterInspecaoAnterior>(e => WS.ObterInspecaoAnteriorCIPP(e));
-            var saida = chamadaWebService.Executa(entrada, null, 240);
-            return saida;
+            return chamadaWebService.Executa(entrada, null, 240);
         }
         #endregion CIPP
         

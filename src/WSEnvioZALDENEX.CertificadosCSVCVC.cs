@@ -52,7 +52,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			var ws = new Func<EntradaDesativarCSV, BaseSaida>((e) => WS.DesativarCSV(e));
 			// The response is not inspected here, so any failure has to surface from Executa
 			// itself.
-			var retorno = Executa(ws, entrada);
+			Executa(ws, entrada);
 		}
 
 		/// <summary>
@@ -95,9 +95,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.Valor = inspecao;
 
 			var ws = new Func<EntradaOfEntradaInspecaoCSVNovoExpress, SaidaInspecaoCSVNovoExpress>((e) => { return WS.GravarCSVNovoExpress(e); });
-			var retorno = Executa(ws, entrada, timeout: 480);
-			
-			return retorno;
+			return Executa(ws, entrada, timeout: 480);
 		}
 
 		/// <summary>
@@ -295,7 +293,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.MotivoCancelamento = motivo;
 			
 			var ws = new Func<EntradaDesativarCVC, BaseSaida>((e) => WS.DesativarCVC(e));
-			var retorno = Executa(ws, entrada);
+			Executa(ws, entrada);
 		}
 
 		/// <summary>

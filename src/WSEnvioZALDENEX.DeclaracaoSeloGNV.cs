@@ -22,10 +22,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             var entrada = new EntradaOfDeclaracaoSeloGNV { Valor = declaracao };
             Func<EntradaOfDeclaracaoSeloGNV, BaseSaida> funcEnviar =
                 e => WS.EditarDeclaracao(e);
-            var retorno = Executa(funcEnviar, entrada, maximaTentativas: 100);
+            Executa(funcEnviar, entrada, maximaTentativas: 100);
 
-            // The reply held in retorno is never read, so this returns true whenever Executa
-            // returns without throwing.
+            // The reply is never read, so this returns true whenever Executa returns without
+            // throwing.
             return true;
         }
 

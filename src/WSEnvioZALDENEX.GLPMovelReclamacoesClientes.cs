@@ -14,12 +14,12 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.NumeroCIPP = numeroCIPP;
             entrada.CodEmpresa = codEmpresa;
 
-            Func<EntradaObterDadosPorNumeroCIVCIPP, SaidaObterDadosPorNumeroCIVCIPP> txIC = e => WS.ObterDadosPorNumeroCIPP(e);
-            // Every call here goes through Executa with a company code (or null) and a number; the
-            // number is 100 for queries and 240 for writes and numbering operations, so heavier
-            // calls get the larger value.
-            SaidaObterDadosPorNumeroCIVCIPP w = Executa(txIC, entrada, null, 100);
-            return w.GLP;
+            Func<EntradaObterDadosPorNumeroCIVCIPP, SaidaObterDadosPorNumeroCIVCIPP> func = e => WS.ObterDadosPorNumeroCIPP(e);
+            // Every call here goes through Executa with a company code (or null) and a timeout in
+            // seconds: 100 for queries and 240 for writes and numbering operations, so heavier
+            // calls get the longer one.
+            SaidaObterDadosPorNumeroCIVCIPP saida = Executa(func, entrada, null, 100);
+            return saida.GLP;
         }
         public static InspecaoGLPFracionado CadastrarGLPFracionado(InspecaoGLPFracionado inspecao, int codigoUsuarioPortal)
         {
@@ -34,9 +34,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.GLP = inspecao;
             
 
-            Func<EntradaGravarGLP, SaidaGravarGLP> ic = e => WS.GravarGLP(e);
-            SaidaGravarGLP w = Executa(ic, entrada, null, 240);
-            return w.GLP;
+            Func<EntradaGravarGLP, SaidaGravarGLP> func = e => WS.GravarGLP(e);
+            SaidaGravarGLP saida = Executa(func, entrada, null, 240);
+            return saida.GLP;
         }
 
         public static List<InspecaoGLPFracionado> ListarGLP(string placa, string chassi, DateTime? dataInicial, DateTime? dataFinal, int? numeroGLP, int? numeroBoleto, int? codSituacao)
@@ -54,11 +54,11 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.NumeroBoleto = numeroBoleto;
             entrada.CodigoSituacao = codSituacao;
 
-            Func<EntradaListarGLP, SaidaListarGLP> ic = e => WS.ListarGLP(e);
-            SaidaListarGLP w = Executa(ic, entrada, null, 100);
+            Func<EntradaListarGLP, SaidaListarGLP> func = e => WS.ListarGLP(e);
+            SaidaListarGLP saida = Executa(func, entrada, null, 100);
             // A missing list in the reply stays null rather than becoming an empty list, so
             // callers must test for null before iterating.
-            return w.GLPs == null ? null : w.GLPs.ToList();
+            return saida.GLPs == null ? null : saida.GLPs.ToList();
         }
 
         public static InspecaoGLPFracionado ObterGLP(int codigo)
@@ -69,9 +69,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             // The lambda ignores its argument and sends the captured entrada; Executa receives the
             // same object, so whatever Executa hands the delegate, this call sends that one
             // request.
-            Func<EntradaObterGLP, SaidaObterGLP> ic = e => WS.ObterGLP(entrada);
-            SaidaObterGLP w = Executa(ic, entrada, null, 100);
-            return w.GLP;
+            Func<EntradaObterGLP, SaidaObterGLP> func = e => WS.ObterGLP(entrada);
+            SaidaObterGLP saida = Executa(func, entrada, null, 100);
+            return saida.GLP;
         }
 
         public static void DesativarGLP(int codigo, UsuarioPortal usuarioPortal, MotivoCancelamentoGLP motivo, string observacao, bool cancelarCIV, bool cancelarCIPP, bool cancelarSelo, bool cancelarPlaca)
@@ -86,8 +86,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.CancelarSelo = cancelarSelo;
             entrada.CancelarPlacaInspecao = cancelarPlaca;
 
-            Func<EntradaDesativarGLP, BaseSaida> ic = e => WS.DesativarGLP(e);
-            Executa(ic, entrada, null, 100);
+            Func<EntradaDesativarGLP, BaseSaida> func = e => WS.DesativarGLP(e);
+            Executa(func, entrada, null, 100);
         }
 
         public static void SolicitaNumeracaoGLP(InspecaoGLPFracionadoNumeracao dados, int codigoEmpresa)
@@ -95,10 +95,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaSolicitarNumeracaoGLP entrada = new EntradaSolicitarNumeracaoGLP();
             entrada.GLP = dados;
 
-            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> e = i => WS.SolicitarNumeracaoGLP(i);
+            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> func = e => WS.SolicitarNumeracaoGLP(e);
             // The company code goes to Executa instead of the request body, unlike the listing
             // methods, which put _codigoEmpresa into the request itself.
-            Executa(e, entrada, codigoEmpresa, 240);
+            Executa(func, entrada, codigoEmpresa, 240);
         }
 
         public static List<InspecaoGLPFracionadoNumeracao> ListarSolicitacoesNumeracaoGLP(DateTime? dataInicial, DateTime? dataFinal, string numeroOrdemConfeccao)
@@ -109,10 +109,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.NumeroOrdemConfeccao = numeroOrdemConfeccao;
             entrada.CodEmpresa = _codigoEmpresa;
 
-            Func<EntradaListarNumeracaoGLP, SaidaListarNumeracaoGLP> ic = e => WS.ListarNumeracaoGLP(e);
-            SaidaListarNumeracaoGLP w = Executa(ic, entrada, null, 100);
+            Func<EntradaListarNumeracaoGLP, SaidaListarNumeracaoGLP> func = e => WS.ListarNumeracaoGLP(e);
+            SaidaListarNumeracaoGLP saida = Executa(func, entrada, null, 100);
 
-            return w.NumeracaoGLP == null ? null : w.NumeracaoGLP.ToList();
+            return saida.NumeracaoGLP == null ? null : saida.NumeracaoGLP.ToList();
         }
 
         public static void AtualizarNumeracaoGLP(InspecaoGLPFracionadoNumeracao dados, int codEmpresa)
@@ -122,8 +122,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaSolicitarNumeracaoGLP entrada = new EntradaSolicitarNumeracaoGLP();
             entrada.GLP = dados;
 
-            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> i = e => WS.AtualizarNumeracaoGLP(e);
-            Executa(i, entrada, codEmpresa, 240);
+            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> func = e => WS.AtualizarNumeracaoGLP(e);
+            Executa(func, entrada, codEmpresa, 240);
         }
 
         public static void CancelarNumeracaoGLP(InspecaoGLPFracionadoNumeracao dados, int codEmpresa)
@@ -131,8 +131,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaSolicitarNumeracaoGLP entrada = new EntradaSolicitarNumeracaoGLP();
             entrada.GLP = dados;
 
-            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> i = e => WS.CancelarNumeracaoGLP(e);
-            Executa(i, entrada, codEmpresa, 240);
+            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> func = e => WS.CancelarNumeracaoGLP(e);
+            Executa(func, entrada, codEmpresa, 240);
         }
 
         public static void ConfirmarRecebimentoNumeracaoGLP(InspecaoGLPFracionadoNumeracao dados, int codEmpresa)
@@ -140,14 +140,14 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaSolicitarNumeracaoGLP entrada = new EntradaSolicitarNumeracaoGLP();
             entrada.GLP = dados;
 
-            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> i = e => WS.ConfirmarRecebimentoNumeracaoGLP(e);
-            Executa(i, entrada, codEmpresa, 240);
+            Func<EntradaSolicitarNumeracaoGLP, BaseSaida> func = e => WS.ConfirmarRecebimentoNumeracaoGLP(e);
+            Executa(func, entrada, codEmpresa, 240);
         }
 
         public static void AnexarImagemSeloLaudoGLP(EntradaObterFoto entrada)
         {
-            Func<EntradaObterFoto, SaidaObterFoto> w = e => WS.GravarFoto(e);
-            Executa(w, entrada, null, 100);
+            Func<EntradaObterFoto, SaidaObterFoto> func = e => WS.GravarFoto(e);
+            Executa(func, entrada, null, 100);
         }
 
         public static void AlterarFlagAnexoImagemCertificado(int codInspecao)
@@ -157,8 +157,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             // operation, not by this request.
             entrada.codInspecaoGLP = codInspecao;
 
-            Func<EntradaAlterarFlagAnexoImagemCertificado, BaseSaida> i = e => WS.AlterarFlagAnexoImagemCertificado(e);
-            Executa(i, entrada, null, 240);
+            Func<EntradaAlterarFlagAnexoImagemCertificado, BaseSaida> func = e => WS.AlterarFlagAnexoImagemCertificado(e);
+            Executa(func, entrada, null, 240);
         }
 
         public static List<InspecaoMovel> ListarInspecaoMovelModalidade(string placa, string chassi, DateTime dataInicial, DateTime dataFinal)
@@ -173,9 +173,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.CodModalidade = 8;
             entrada.CodEmpresa = _codigoEmpresa;
 
-            Func<EntradaInspecaoMovelModalidade, SaidaOfListOfInspecaoMovel> l = e => WS.ListarInspecaoMovelModalidade(e);
-            SaidaOfListOfInspecaoMovel w = Executa(l, entrada, null, 100);
-            return w.Valor == null ? null : w.Valor.ToList();
+            Func<EntradaInspecaoMovelModalidade, SaidaOfListOfInspecaoMovel> func = e => WS.ListarInspecaoMovelModalidade(e);
+            SaidaOfListOfInspecaoMovel saida = Executa(func, entrada, null, 100);
+            return saida.Valor == null ? null : saida.Valor.ToList();
         }
 
         public static SaidaInspecaoMovelFoto[] ListarInspecaoMovelFoto(int codigo)
@@ -183,9 +183,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaOfInt32 entrada = new EntradaOfInt32();
             entrada.Valor = codigo;
 
-            Func<EntradaOfInt32, SaidaOfArrayOfSaidaInspecaoMovelFoto> l = e => WS.ListarFotoInspecaoMovel(e);
-            SaidaOfArrayOfSaidaInspecaoMovelFoto w = Executa(l, entrada, null, 100);
-            return w.Valor;
+            Func<EntradaOfInt32, SaidaOfArrayOfSaidaInspecaoMovelFoto> func = e => WS.ListarFotoInspecaoMovel(e);
+            SaidaOfArrayOfSaidaInspecaoMovelFoto saida = Executa(func, entrada, null, 100);
+            return saida.Valor;
         }
 
         public static string GravarReclamacaoInmetro(ReclamacaoInmetro reclamacaoInmetro)
@@ -204,12 +204,12 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.ReclamacaoInmetro.UsuarioCadastrante = new UsuarioPortal() { Codigo = reclamacaoInmetro.UsuarioCadastrante.Codigo };
             entrada.ReclamacaoInmetro.Situacao = reclamacaoInmetro.Situacao;
 
-            Func<EntradaGravarReclamacaoInmetro, SaidaGravarReclamacaoInmetro> g = e => WS.GravarReclamacaoInmetro(e);
-            SaidaGravarReclamacaoInmetro w = Executa(g, entrada, null, 100);
+            Func<EntradaGravarReclamacaoInmetro, SaidaGravarReclamacaoInmetro> func = e => WS.GravarReclamacaoInmetro(e);
+            SaidaGravarReclamacaoInmetro saida = Executa(func, entrada, null, 100);
 
             // The protocol number returned here is the key that GravarReclamacaoInmetroHistorico
             // and ListarReclamacaoInmetroHistorico use to find the complaint.
-            return w.NumeroProtocolo;
+            return saida.NumeroProtocolo;
         }
 
         public static void GravarReclamacaoInmetroHistorico(ReclamacaoInmetroHistorico reclamacaoInmetroHistorico)
@@ -224,8 +224,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.ReclamacaoInmetroHistorico.UsuarioCadastrante = new UsuarioPortal() { Codigo = reclamacaoInmetroHistorico.UsuarioCadastrante.Codigo };
             entrada.ReclamacaoInmetroHistorico.Situacao = reclamacaoInmetroHistorico.Situacao;
 
-            Func<EntradaGravarReclamacaoInmetroHistorico, BaseSaida> g = e => WS.GravarReclamacaoInmetroHistorico(e);
-            BaseSaida w = Executa(g, entrada, null, 100);
+            Func<EntradaGravarReclamacaoInmetroHistorico, BaseSaida> func = e => WS.GravarReclamacaoInmetroHistorico(e);
+            Executa(func, entrada, null, 100);
         }
 
         public static List<ReclamacaoInmetro> ListarReclamacoesInmetro(DateTime dataInicial, DateTime dataFinal, string numeroProtocolo, string nome)
@@ -237,10 +237,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.Nome = nome;
             entrada.CodEmpresa = _codigoEmpresa;
 
-            Func<EntradaListarReclamacoesInmetro, SaidaListarReclamacoesInmetro> g = e => WS.ListarReclamacoesInmetro(e);
-            SaidaListarReclamacoesInmetro w = Executa(g, entrada, null, 100);
+            Func<EntradaListarReclamacoesInmetro, SaidaListarReclamacoesInmetro> func = e => WS.ListarReclamacoesInmetro(e);
+            SaidaListarReclamacoesInmetro saida = Executa(func, entrada, null, 100);
             // Null is returned when the service sends no complaints, not an empty list.
-            return w.ReclamacoesInmetro == null ? null : w.ReclamacoesInmetro.ToList();
+            return saida.ReclamacoesInmetro == null ? null : saida.ReclamacoesInmetro.ToList();
         }
 
         public static List<ReclamacaoInmetroHistorico> ListarReclamacaoInmetroHistorico(string numeroProtocolo)
@@ -248,10 +248,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaOfString entrada = new EntradaOfString();
             entrada.Valor = numeroProtocolo;
 
-            Func<EntradaOfString, SaidaListarReclamacaoInmetroHistorico> f = e => WS.ListarReclamacaoInmetroHistorico(e);
-            SaidaListarReclamacaoInmetroHistorico w = Executa(f, entrada, null, 100);
+            Func<EntradaOfString, SaidaListarReclamacaoInmetroHistorico> func = e => WS.ListarReclamacaoInmetroHistorico(e);
+            SaidaListarReclamacaoInmetroHistorico saida = Executa(func, entrada, null, 100);
 
-            return w.Historico == null ? null : w.Historico.ToList();
+            return saida.Historico == null ? null : saida.Historico.ToList();
         }
 
         public static List<Pessoa> BuscarCliente(string proprietario, string cpf, string cnpj)
@@ -261,10 +261,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.Cpf = cpf;
             entrada.Cnpj = cnpj;
 
-            Func<EntradaListarClientes, SaidaListarClientes> f = e => WS.ListarClientes(e);
-            SaidaListarClientes w = Executa(f, entrada, null, 100);
+            Func<EntradaListarClientes, SaidaListarClientes> func = e => WS.ListarClientes(e);
+            SaidaListarClientes saida = Executa(func, entrada, null, 100);
 
-            return w.Clientes == null ? null : w.Clientes.ToList();
+            return saida.Clientes == null ? null : saida.Clientes.ToList();
         }
 
         public static object CadastrarDeclaracaoSeloGNV(DeclaracaoSeloGNV declaracao)
@@ -272,8 +272,8 @@ namespace ZenvaTro.PELSATRA.Servicos
             EntradaOfDeclaracaoSeloGNV entrada = new EntradaOfDeclaracaoSeloGNV();
             entrada.Valor = declaracao;
 
-            Func<EntradaOfDeclaracaoSeloGNV, BaseSaida> f = e => WS.InserirDeclaracao(e);
-            BaseSaida w = Executa(f, entrada, null, 100);
+            Func<EntradaOfDeclaracaoSeloGNV, BaseSaida> func = e => WS.InserirDeclaracao(e);
+            Executa(func, entrada, null, 100);
             // The result is always true once Executa returns; the reply content is not inspected.
             return true;
         }
@@ -287,10 +287,10 @@ namespace ZenvaTro.PELSATRA.Servicos
             entrada.NumeroInspecao = numeroInspecao;
             entrada.dataFim = dataFinal;
 
-            Func<EntradaDeclaracaoSeloGNV, SaidaOfListOfDeclaracaoSeloGNV> f = e => WS.ListarDeclaracaoSeloCSV(e);
+            Func<EntradaDeclaracaoSeloGNV, SaidaOfListOfDeclaracaoSeloGNV> func = e => WS.ListarDeclaracaoSeloCSV(e);
             // The filter names differ here (dataInicio, dataFim).
-            SaidaOfListOfDeclaracaoSeloGNV w = Executa(f, entrada, null, 100);
-            return w.Valor == null ? null : w.Valor.ToList();
+            SaidaOfListOfDeclaracaoSeloGNV saida = Executa(func, entrada, null, 100);
+            return saida.Valor == null ? null : saida.Valor.ToList();
         }
     }
 }

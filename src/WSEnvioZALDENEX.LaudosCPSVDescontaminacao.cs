@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenvaTro.PELSATRA.Servicos.ZALDENEX;
-using ZALDENEXInspecaoLaudoSISLITBinario = ZenvaTro.PELSATRA.Servicos.ZALDENEX.InspecaoLaudoSISLIT;
-using IISLaudoBinario = ZenvaTro.PELSATRA.Servicos.ZALDENEX.LaudoSISLITBinario;
 
 namespace ZenvaTro.PELSATRA.Servicos
 {
 	public static partial class WSEnvioZALDENEX
 	{
-		public static List<ZALDENEXInspecaoLaudoSISLITBinario> ListarLaudoSISLIT(string placa, string chassi, DateTime? dataInicial, DateTime? dataFinal, int? numeroCI)
+		public static List<InspecaoLaudoSISLIT> ListarLaudoSISLIT(string placa, string chassi, DateTime? dataInicial, DateTime? dataFinal, int? numeroCI)
 		{
 			var entrada = new EntradaListarLaudoSISLIT();
 
@@ -37,7 +35,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			return saida.Laudos.ToList();
 		}
 
-		public static IISLaudoBinario ObterLaudoSISLIT(int numeroCertificado, int digitoVerificador)
+		public static LaudoSISLITBinario ObterLaudoSISLIT(int numeroCertificado, int digitoVerificador)
 		{
 			var entrada = new EntradaObterLaudoSISLIT();
 			entrada.NumeroLaudo = numeroCertificado;
@@ -60,10 +58,10 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.MotivoCancelamento = motivo;
 
 			var func = new Func<EntradaDesativarLaudoSISLIT, BaseSaida>(e => WS.DesativarLaudoSISLIT(e));
-			var saida = Executa(func, entrada);
+			Executa(func, entrada);
 		}
 
-		public static ZALDENEXInspecaoLaudoSISLITBinario CadastrarLaudoSISLIT(ZALDENEXInspecaoLaudoSISLITBinario inspecao, int codigoUsuarioPortal)
+		public static InspecaoLaudoSISLIT CadastrarLaudoSISLIT(InspecaoLaudoSISLIT inspecao, int codigoUsuarioPortal)
 		{
 			var entrada = new EntradaGravarLaudoSISLIT();
 			entrada.Usuario = new UsuarioPortal { Codigo = codigoUsuarioPortal };
@@ -119,7 +117,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.MotivoCancelamento = motivo;
 
 			var func = new Func<EntradaDesativarCPSV, BaseSaida>(e => WS.DesativarCPSV(e));
-			var saida = Executa(func, entrada);
+			Executa(func, entrada);
 		}
 
 		/// <summary>
@@ -224,7 +222,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.MotivoCancelamento = motivo;
 
 			var func = new Func<EntradaDesativarLITDAERRS, BaseSaida>(e => WS.DesativarLITDAERRS(e));
-			var saida = Executa(func, entrada);
+			Executa(func, entrada);
 		}
 
 		public static InspecaoLITDAERRS CadastrarLITDAERRS(InspecaoLITDAERRS inspecao, int codigoUsuarioPortal)
@@ -287,7 +285,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 
 			// The BaseSaida result is not read; failures are only surfaced if Executa raises them.
 			var func = new Func<EntradaDesativarDescontaminacao, BaseSaida>(e => WS.DesativarDescontaminacao(e));
-			var saida = Executa(func, entrada);
+			Executa(func, entrada);
 		}
 
 		public static InspecaoDescontaminacao CadastrarDescontaminacao(InspecaoDescontaminacao inspecao, int codigoUsuarioPortal)
@@ -316,7 +314,7 @@ namespace ZenvaTro.PELSATRA.Servicos
 			entrada.Erro = erro;
 
 			var func = new Func<EntradaLogarErro, BaseSaida>(e => WS.LogarErro(e));
-			var saida = Executa(func, entrada);
+			Executa(func, entrada);
 		}
 
 		/// <summary>

@@ -10,22 +10,22 @@ namespace ZenvaTro.PELSATRA.Servicos
     { 
         public static List<InspecaoCabecalhoCSVSerpro> ListarCertificadoAssinarCSV(string placa, string chassi, string nroCSV, bool validaData, DateTime dataInicial, DateTime dataFinal, int codEmpresa)
         {
-            EntradaListarCertificadoAssinarCSV envdata = new EntradaListarCertificadoAssinarCSV();
+            EntradaListarCertificadoAssinarCSV entrada = new EntradaListarCertificadoAssinarCSV();
             // Here the organ code comes from the codEmpresa argument, unlike the attempt listings,
             // which read _codigoOrgao.
-            envdata.CodigoOrgao = codEmpresa;
+            entrada.CodigoOrgao = codEmpresa;
             // Plate and chassis are always wrapped, even when null or empty, so the request never
             // leaves them unset; other queries only set them when non-empty.
-            envdata.Chassi = new NumeroChassi() { Valor = chassi };
-            envdata.Placa = new NumeroPlaca() { Valor = placa };
-            envdata.NumeroCSV = nroCSV;
-            envdata.ValidaData = validaData;
-            envdata.DataHoraInicial = dataInicial;
-            envdata.DataHoraFinal = dataFinal;
+            entrada.Chassi = new NumeroChassi() { Valor = chassi };
+            entrada.Placa = new NumeroPlaca() { Valor = placa };
+            entrada.NumeroCSV = nroCSV;
+            entrada.ValidaData = validaData;
+            entrada.DataHoraInicial = dataInicial;
+            entrada.DataHoraFinal = dataFinal;
 
             // A null Certificados array from the service is turned into an empty list below, so
             // callers always get a list and never null.
-            InspecaoCabecalhoCSVSerpro[] itens = Executa<EntradaListarCertificadoAssinarCSV, SaidaListarInspecaoCabecalhoCSVSerpro>(e => WS.ListarCertificadoAssinarCSV(e), envdata).Certificados;
+            InspecaoCabecalhoCSVSerpro[] itens = Executa<EntradaListarCertificadoAssinarCSV, SaidaListarInspecaoCabecalhoCSVSerpro>(e => WS.ListarCertificadoAssinarCSV(e), entrada).Certificados;
 
             if (itens != null) 
                 return itens.ToList();
@@ -35,14 +35,14 @@ namespace ZenvaTro.PELSATRA.Servicos
 
         public static byte[] ObterLaudo(int numeroLaudo, int digitoVerificador)
         {
-            EntradaObterLaudoSISCSV envdata = new EntradaObterLaudoSISCSV();
+            EntradaObterLaudoSISCSV entrada = new EntradaObterLaudoSISCSV();
 
-            envdata.CodigoLaudo = numeroLaudo;
-            envdata.DigitoVerificador = digitoVerificador;                    
+            entrada.CodigoLaudo = numeroLaudo;
+            entrada.DigitoVerificador = digitoVerificador;                    
           
-            var entrada = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoSISCSV(e), envdata);
+            var saida = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoSISCSV(e), entrada);
        
-            return entrada.Binario;
+            return saida.Binario;
         }
 
         /// <summary>
@@ -51,123 +51,123 @@ namespace ZenvaTro.PELSATRA.Servicos
         /// </summary>
         public static byte[] ObterAnexoLaudo(int numeroLaudo, int digitoVerificador)
         {
-            EntradaObterLaudoSISCSV envdata = new EntradaObterLaudoSISCSV();
+            EntradaObterLaudoSISCSV entrada = new EntradaObterLaudoSISCSV();
 
-            envdata.CodigoLaudo = numeroLaudo;
-            envdata.DigitoVerificador = digitoVerificador;
+            entrada.CodigoLaudo = numeroLaudo;
+            entrada.DigitoVerificador = digitoVerificador;
 
-            var entrada = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoAnexoSISCSV(e), envdata);
+            var saida = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoAnexoSISCSV(e), entrada);
 
-            return entrada.Binario;
+            return saida.Binario;
         }
 
         public static LaudoCabecalhoDENATRAN ObterUltimoLaudo(string placa)
         {
-            EntradaObterUltimoLaudoCabecalho envdata = new EntradaObterUltimoLaudoCabecalho();
-            envdata.Placa = new NumeroPlaca() { Valor = placa };
+            EntradaObterUltimoLaudoCabecalho entrada = new EntradaObterUltimoLaudoCabecalho();
+            entrada.Placa = new NumeroPlaca() { Valor = placa };
 
-            SaidaObterUltimoLaudoCabecalho laudo = Executa<EntradaObterUltimoLaudoCabecalho, SaidaObterUltimoLaudoCabecalho>(e => WS.ObterUltimoLaudoCabecalhoSISCSV(e), envdata);
+            SaidaObterUltimoLaudoCabecalho laudo = Executa<EntradaObterUltimoLaudoCabecalho, SaidaObterUltimoLaudoCabecalho>(e => WS.ObterUltimoLaudoCabecalhoSISCSV(e), entrada);
 
             return laudo.Laudo;
         }
 
         public static List<LaudoCabecalhoDENATRAN> ListarLaudo(string placa, DateTime dataHoraInicial, DateTime dataHoraFinal)
         {
-            EntradaListarLaudoCabecalhoSISCSV envdata = new EntradaListarLaudoCabecalhoSISCSV();
+            EntradaListarLaudoCabecalhoSISCSV entrada = new EntradaListarLaudoCabecalhoSISCSV();
 
-            envdata.Placa = new NumeroPlaca() { Valor = placa };
-            envdata.DataHoraInicial = dataHoraInicial;
-            envdata.DataHoraFinal = dataHoraFinal;
+            entrada.Placa = new NumeroPlaca() { Valor = placa };
+            entrada.DataHoraInicial = dataHoraInicial;
+            entrada.DataHoraFinal = dataHoraFinal;
 
-            SaidaListarLaudoCabecalhoSISCSV entrada = Executa<EntradaListarLaudoCabecalhoSISCSV, SaidaListarLaudoCabecalhoSISCSV>(e => WS.ListarLaudoCabecalhoSISCSV(e), envdata);
+            SaidaListarLaudoCabecalhoSISCSV saida = Executa<EntradaListarLaudoCabecalhoSISCSV, SaidaListarLaudoCabecalhoSISCSV>(e => WS.ListarLaudoCabecalhoSISCSV(e), entrada);
 
             // As in ListarCertificadoAssinarCSV, a null Laudos array yields an empty list.
-            return entrada.Laudos == null ? new List<LaudoCabecalhoDENATRAN>() : entrada.Laudos.ToList();
+            return saida.Laudos == null ? new List<LaudoCabecalhoDENATRAN>() : saida.Laudos.ToList();
         }
 
         public static LaudoRetornoDENATRAN CadastrarLaudo(InspecaoVistoria vistoria, int codigoUsuarioPortal, int? codigoLaudoProcede)
         {
-            EntradaGravarLaudoSISCSV envdata = new EntradaGravarLaudoSISCSV();
+            EntradaGravarLaudoSISCSV entrada = new EntradaGravarLaudoSISCSV();
             
-            envdata.Vistoria = vistoria;
-            envdata.Usuario = new UsuarioPortal();
-            envdata.Usuario.Codigo = codigoUsuarioPortal;
-            envdata.CodigoLaudoProcede = codigoLaudoProcede;
+            entrada.Vistoria = vistoria;
+            entrada.Usuario = new UsuarioPortal();
+            entrada.Usuario.Codigo = codigoUsuarioPortal;
+            entrada.CodigoLaudoProcede = codigoLaudoProcede;
 
             // Recording a report is called with 240 as the fourth Executa argument, while the
             // other calls use the default; keep it when changing this call.
-            var entrada = Executa<EntradaGravarLaudoSISCSV, SaidaGravarLaudoSISCSV>(e => WS.GravarLaudoSISCSV(e), envdata, null, 240);
+            var saida = Executa<EntradaGravarLaudoSISCSV, SaidaGravarLaudoSISCSV>(e => WS.GravarLaudoSISCSV(e), entrada, null, 240);
 
-            return entrada.LaudoDENATRAN;
+            return saida.LaudoDENATRAN;
         }
 
         public static void CancelarLaudo(Usuario vistoriador, InspecaoVistoria vistoria, int codigoUsuarioPortal, MotivoCancelamentoInspecao motivo, string observacao)
         {
-            EntradaDesativarLaudoSISCV envdata = new EntradaDesativarLaudoSISCV();
+            EntradaDesativarLaudoSISCV entrada = new EntradaDesativarLaudoSISCV();
 
-            envdata.Usuario = vistoriador;
-            envdata.Vistoria = vistoria;
-            envdata.UsuarioPortal = new UsuarioPortal();
-            envdata.UsuarioPortal.Codigo = codigoUsuarioPortal;
+            entrada.Usuario = vistoriador;
+            entrada.Vistoria = vistoria;
+            entrada.UsuarioPortal = new UsuarioPortal();
+            entrada.UsuarioPortal.Codigo = codigoUsuarioPortal;
             // The free-text observation goes into Motivo, while the coded reason goes into
             // MotivoCancelamento.
-            envdata.Motivo = observacao;
-            envdata.MotivoCancelamento = motivo;
+            entrada.Motivo = observacao;
+            entrada.MotivoCancelamento = motivo;
 
             // Only BaseSaida is requested and nothing is returned, so this method reports no
             // result to the caller.
-            Executa<EntradaDesativarLaudoSISCV, BaseSaida>(e => WS.DesativarLaudoSISCSV(e), envdata);
+            Executa<EntradaDesativarLaudoSISCV, BaseSaida>(e => WS.DesativarLaudoSISCSV(e), entrada);
         }
 
         public static List<TentativaConsultaBIN> ListaTentativaConsultaBIN(int codConsultaBIN)
         {
-            EntradaListarTentativaConsultaBIN envdata = new EntradaListarTentativaConsultaBIN();
-            envdata.CodConsultaBIN = codConsultaBIN;
+            EntradaListarTentativaConsultaBIN entrada = new EntradaListarTentativaConsultaBIN();
+            entrada.CodConsultaBIN = codConsultaBIN;
             // The establishment code comes from the class-level _codigoOrgao, not from a
             // parameter, so the lookup is always scoped to that value.
-            envdata.CodECV = _codigoOrgao;
+            entrada.CodECV = _codigoOrgao;
 
-            SaidaOfListOfTentativaConsultaBIN entrada = Executa<EntradaListarTentativaConsultaBIN, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaBIN(e), envdata);
+            SaidaOfListOfTentativaConsultaBIN saida = Executa<EntradaListarTentativaConsultaBIN, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaBIN(e), entrada);
 
             // A null Valor from the service yields an empty list.
-            return entrada.Valor == null ? new List<TentativaConsultaBIN>() : entrada.Valor.ToList();
+            return saida.Valor == null ? new List<TentativaConsultaBIN>() : saida.Valor.ToList();
         }
 
         public static ConsultaValidacaoVistoria ObterValidacaoVistoriaSCLV(string placa, string chassi)
         {
-            EntradaObterConsultaNaoConformidadeLaudoSISCSV envdata = new EntradaObterConsultaNaoConformidadeLaudoSISCSV();
+            EntradaObterConsultaNaoConformidadeLaudoSISCSV entrada = new EntradaObterConsultaNaoConformidadeLaudoSISCSV();
            
             // Null or empty plate leaves Placa unset so the request carries no plate criterion;
             // the same rule applies to chassis below.
             if (!String.IsNullOrEmpty(placa))
-                envdata.Placa = new NumeroPlaca() { Valor = placa };
+                entrada.Placa = new NumeroPlaca() { Valor = placa };
 
             if (!String.IsNullOrEmpty(chassi))
-                envdata.Chassi = new NumeroChassi() { Valor = chassi };
+                entrada.Chassi = new NumeroChassi() { Valor = chassi };
             
-            SaidaOfConsultaValidacaoVistoria entrada = Executa<EntradaObterConsultaNaoConformidadeLaudoSISCSV, SaidaOfConsultaValidacaoVistoria>(e => WS.ObterConsultaNaoConformidadeLaudoSCLV(e), envdata);
+            SaidaOfConsultaValidacaoVistoria saida = Executa<EntradaObterConsultaNaoConformidadeLaudoSISCSV, SaidaOfConsultaValidacaoVistoria>(e => WS.ObterConsultaNaoConformidadeLaudoSCLV(e), entrada);
 
-            return entrada.Valor;
+            return saida.Valor;
         }
 
         public static ConsultaVeiculo ObterConsultaRENAVAMSCLV(string placa, string chassi, string renavam, string uf)
         {
-            EntradaObterConsultaVeiculoLaudoSISCSV envdata = new EntradaObterConsultaVeiculoLaudoSISCSV();
+            EntradaObterConsultaVeiculoLaudoSISCSV entrada = new EntradaObterConsultaVeiculoLaudoSISCSV();
             
             if (!String.IsNullOrEmpty(placa))
-                envdata.Placa = new NumeroPlaca() { Valor = placa };
+                entrada.Placa = new NumeroPlaca() { Valor = placa };
 
             if (!String.IsNullOrEmpty(chassi))
-                envdata.Chassi = new NumeroChassi() { Valor = chassi };
+                entrada.Chassi = new NumeroChassi() { Valor = chassi };
 
-            envdata.SiglaUF = uf;
+            entrada.SiglaUF = uf;
             // RENAVAM is always wrapped, even when null or empty, unlike plate and chassis, which
             // are only set when non-empty.
-            envdata.RENAVAM = new NumeroRENAVAM() { Valor = renavam };
+            entrada.RENAVAM = new NumeroRENAVAM() { Valor = renavam };
 
-            SaidaOfConsultaVeiculo entrada = Executa<EntradaObterConsultaVeiculoLaudoSISCSV, SaidaOfConsultaVeiculo>(e => WS.ObterConsultaVeiculoLaudoSCLV(e), envdata);
+            SaidaOfConsultaVeiculo saida = Executa<EntradaObterConsultaVeiculoLaudoSISCSV, SaidaOfConsultaVeiculo>(e => WS.ObterConsultaVeiculoLaudoSCLV(e), entrada);
 
-            return entrada.Valor;
+            return saida.Valor;
         }
 
         /// <summary>
@@ -175,145 +175,145 @@ namespace ZenvaTro.PELSATRA.Servicos
         /// </summary>
         public static byte[] ObterLaudoSCLV(int numeroLaudo, int digito)
         {
-            EntradaObterLaudoSISCSV envdata = new EntradaObterLaudoSISCSV();
+            EntradaObterLaudoSISCSV entrada = new EntradaObterLaudoSISCSV();
 
-            envdata.CodigoLaudo = numeroLaudo;
-            envdata.DigitoVerificador = digito;
+            entrada.CodigoLaudo = numeroLaudo;
+            entrada.DigitoVerificador = digito;
                        
-            var entrada = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoSCLV(e), envdata);
+            var saida = Executa<EntradaObterLaudoSISCSV, SaidaObterLaudoSISCSV>(e => WS.ObterLaudoSCLV(e), entrada);
 
-            return entrada.Binario;
+            return saida.Binario;
         }
 
         public static InspecaoVistoriaSCLV ObterLaudoCompletoSCLV(int numeroLaudo)
         {
-            EntradaLaudoCompletoSCLV envdata = new EntradaLaudoCompletoSCLV();
+            EntradaLaudoCompletoSCLV entrada = new EntradaLaudoCompletoSCLV();
 
-            envdata.CodigoLaudo = numeroLaudo;
+            entrada.CodigoLaudo = numeroLaudo;
 
-            var entrada = Executa<EntradaLaudoCompletoSCLV, SaidaObterLaudoCompletoSCLV>(e => WS.ObterLaudoCompletoSCLV(e), envdata);
+            var saida = Executa<EntradaLaudoCompletoSCLV, SaidaObterLaudoCompletoSCLV>(e => WS.ObterLaudoCompletoSCLV(e), entrada);
 
-            return entrada.Inspecao;
+            return saida.Inspecao;
         }
 
         public static List<TentativaConsultaBIN> ListaTentativaConsultaRENAVAMSCLV(int codConsultaBIN)
         {
-            EntradaListarTentativasConsultaRENAVAMSCLV envdata = new EntradaListarTentativasConsultaRENAVAMSCLV();
-            envdata.CodConsultaBIN = codConsultaBIN;
+            EntradaListarTentativasConsultaRENAVAMSCLV entrada = new EntradaListarTentativasConsultaRENAVAMSCLV();
+            entrada.CodConsultaBIN = codConsultaBIN;
             // As in ListaTentativaConsultaBIN, CodECV is taken from _codigoOrgao rather than
             // passed in by the caller.
-            envdata.CodECV = _codigoOrgao;
+            entrada.CodECV = _codigoOrgao;
 
-            SaidaOfListOfTentativaConsultaBIN entrada = Executa<EntradaListarTentativasConsultaRENAVAMSCLV, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaRENAVAMSCLV(e), envdata);
+            SaidaOfListOfTentativaConsultaBIN saida = Executa<EntradaListarTentativasConsultaRENAVAMSCLV, SaidaOfListOfTentativaConsultaBIN>(e => WS.ListarTentativasConsultaRENAVAMSCLV(e), entrada);
 
             // Same as ListaTentativaConsultaBIN: a null Valor yields an empty list.
-            return entrada.Valor == null ? new List<TentativaConsultaBIN>() : entrada.Valor.ToList();
+            return saida.Valor == null ? new List<TentativaConsultaBIN>() : saida.Valor.ToList();
         }
 
         public static List<LaudoCabecalhoSCLV> ListarLaudoSCLV(string placa, string chassi, DateTime dataHoraInicial, DateTime dataHoraFinal)
         {
-            EntradaListarLaudoCabecalhoSCLV envdata = new EntradaListarLaudoCabecalhoSCLV();
+            EntradaListarLaudoCabecalhoSCLV entrada = new EntradaListarLaudoCabecalhoSCLV();
 
             if (!String.IsNullOrEmpty(placa))
-                envdata.Placa = new NumeroPlaca() { Valor = placa };
+                entrada.Placa = new NumeroPlaca() { Valor = placa };
 
             if (!String.IsNullOrEmpty(chassi))
-                envdata.Chassi = new NumeroChassi() { Valor = chassi };
+                entrada.Chassi = new NumeroChassi() { Valor = chassi };
 
-            envdata.DataHoraInicial = dataHoraInicial;
-            envdata.DataHoraFinal = dataHoraFinal;
+            entrada.DataHoraInicial = dataHoraInicial;
+            entrada.DataHoraFinal = dataHoraFinal;
 
-            var entrada = Executa<EntradaListarLaudoCabecalhoSCLV, SaidaListarLaudoCabecalhoSCLV>(e => WS.ListarLaudoCabecalhoSCLV(e), envdata);
+            var saida = Executa<EntradaListarLaudoCabecalhoSCLV, SaidaListarLaudoCabecalhoSCLV>(e => WS.ListarLaudoCabecalhoSCLV(e), entrada);
 
             // A null Laudos array yields an empty list.
-            return entrada.Laudos == null ? new List<LaudoCabecalhoSCLV>() : entrada.Laudos.ToList();
+            return saida.Laudos == null ? new List<LaudoCabecalhoSCLV>() : saida.Laudos.ToList();
         }
 
         public static LaudoRetornoSCLV CadastrarLaudoSCLV(InspecaoVistoriaSCLV vistoria, int codigoUsuarioPortal, bool enviarAceite)
         {
-            EntradaGravarLaudoSCLV envdata = new EntradaGravarLaudoSCLV();
+            EntradaGravarLaudoSCLV entrada = new EntradaGravarLaudoSCLV();
 
-            envdata.Vistoria = vistoria;
-            envdata.Usuario = new UsuarioPortal();
-            envdata.Usuario.Codigo = codigoUsuarioPortal;
-            envdata.EnviarAceite = enviarAceite;
+            entrada.Vistoria = vistoria;
+            entrada.Usuario = new UsuarioPortal();
+            entrada.Usuario.Codigo = codigoUsuarioPortal;
+            entrada.EnviarAceite = enviarAceite;
 
             // Uses the same 240 argument as CadastrarLaudo instead of the Executa default.
-            var entrada = Executa<EntradaGravarLaudoSCLV, SaidaGravarLaudoSCLV>(e => WS.GravarLaudoSCLV(e), envdata, null, 240);
+            var saida = Executa<EntradaGravarLaudoSCLV, SaidaGravarLaudoSCLV>(e => WS.GravarLaudoSCLV(e), entrada, null, 240);
 
-            return entrada.LaudoSCLV;
+            return saida.LaudoSCLV;
         }
 
         public static void CancelarLaudoSCLV(Usuario vistoriador, int numero, int digito, bool cancelarDETRAN, int codigoUsuarioPortal, MotivoCancelamentoInspecao motivo, string observacao)
         {
-            EntradaDesativarLaudoSCLV envdata = new EntradaDesativarLaudoSCLV();
+            EntradaDesativarLaudoSCLV entrada = new EntradaDesativarLaudoSCLV();
 
-            envdata.Usuario = vistoriador;
-            envdata.Numero = numero;
-            envdata.Digito = digito;
-            envdata.CancelarDETRAN = cancelarDETRAN;
+            entrada.Usuario = vistoriador;
+            entrada.Numero = numero;
+            entrada.Digito = digito;
+            entrada.CancelarDETRAN = cancelarDETRAN;
             // As in CancelarLaudo, Motivo receives the free-text observation and
             // MotivoCancelamento the coded reason.
-            envdata.Motivo = observacao;
-            envdata.UsuarioPortal = new UsuarioPortal();
-            envdata.UsuarioPortal.Codigo = codigoUsuarioPortal;
-            envdata.MotivoCancelamento = motivo;
+            entrada.Motivo = observacao;
+            entrada.UsuarioPortal = new UsuarioPortal();
+            entrada.UsuarioPortal.Codigo = codigoUsuarioPortal;
+            entrada.MotivoCancelamento = motivo;
 
             // Nothing is returned; the caller gets no result from this call.
-            Executa<EntradaDesativarLaudoSCLV, BaseSaida>(e => WS.DesativarLaudoSCLV(e), envdata);
+            Executa<EntradaDesativarLaudoSCLV, BaseSaida>(e => WS.DesativarLaudoSCLV(e), entrada);
         }       
 
         public static List<Autorizacao> ListarAutorizacao(string placa, string chassi, int autorizacao, bool mostrarVencidas)
         {
-            EntradaListarAutorizacao envdata = new EntradaListarAutorizacao();
+            EntradaListarAutorizacao entrada = new EntradaListarAutorizacao();
             
             if (!String.IsNullOrEmpty(placa))
-                envdata.Placa = new NumeroPlaca() { Valor = placa };
+                entrada.Placa = new NumeroPlaca() { Valor = placa };
 
             if (!String.IsNullOrEmpty(chassi))
-                envdata.Chassi = new NumeroChassi() { Valor = chassi };
+                entrada.Chassi = new NumeroChassi() { Valor = chassi };
            
             // The authorization code is always sent, including zero; plate and chassis are
             // optional filters.
-            envdata.CodigoAutorizacao = autorizacao;
-            envdata.MostrarVencidas = mostrarVencidas;
+            entrada.CodigoAutorizacao = autorizacao;
+            entrada.MostrarVencidas = mostrarVencidas;
 
-            SaidaListarAutorizacao entrada = Executa<EntradaListarAutorizacao, SaidaListarAutorizacao>(e => WS.ListarAutorizacao(e), envdata);
+            SaidaListarAutorizacao saida = Executa<EntradaListarAutorizacao, SaidaListarAutorizacao>(e => WS.ListarAutorizacao(e), entrada);
 
             // A null Autorizacoes array yields an empty list.
-            return entrada.Autorizacoes == null ? new List<Autorizacao>() : entrada.Autorizacoes.ToList();
+            return saida.Autorizacoes == null ? new List<Autorizacao>() : saida.Autorizacoes.ToList();
         }
 
         public static List<Escopo> ListarEscopoAutorizacao(int autorizacao)
         {
-            EntradaListarEscopoAutorizacao envdata = new EntradaListarEscopoAutorizacao();
+            EntradaListarEscopoAutorizacao entrada = new EntradaListarEscopoAutorizacao();
 
-            envdata.CodigoAutorizacao = autorizacao;           
+            entrada.CodigoAutorizacao = autorizacao;           
 
-            SaidaListarEscopoAutorizacao entrada = Executa<EntradaListarEscopoAutorizacao, SaidaListarEscopoAutorizacao>(e => WS.ListarEscopoAutorizacao(e), envdata);
+            SaidaListarEscopoAutorizacao saida = Executa<EntradaListarEscopoAutorizacao, SaidaListarEscopoAutorizacao>(e => WS.ListarEscopoAutorizacao(e), entrada);
 
             // A null Escopos array makes ToList throw ArgumentNullException.
-            return entrada.Escopos.ToList();
+            return saida.Escopos.ToList();
         }
 
         public static bool ObterValidacaoCSV(string placa, int codigoTipoCSV, string chassi, int autorizacao)
         {
-            EntradaObterConsultaNaoConformidadeCSV envdata = new EntradaObterConsultaNaoConformidadeCSV();
+            EntradaObterConsultaNaoConformidadeCSV entrada = new EntradaObterConsultaNaoConformidadeCSV();
 
             if (!String.IsNullOrEmpty(placa))
-                envdata.Placa = new NumeroPlaca() { Valor = placa };
+                entrada.Placa = new NumeroPlaca() { Valor = placa };
 
-            envdata.CodigoTipoCSV = codigoTipoCSV;
+            entrada.CodigoTipoCSV = codigoTipoCSV;
 
             if (!String.IsNullOrEmpty(chassi))
-                envdata.Chassi = new NumeroChassi() { Valor = chassi };
+                entrada.Chassi = new NumeroChassi() { Valor = chassi };
 
             // The authorization code is always sent; plate and chassis are optional filters.
-            envdata.CodigoAutorizacao = autorizacao;
+            entrada.CodigoAutorizacao = autorizacao;
 
-            SaidaOfBoolean entrada = Executa<EntradaObterConsultaNaoConformidadeCSV, SaidaOfBoolean>(e => WS.ObterConsultaNaoConformidadeCSV(e), envdata);
+            SaidaOfBoolean saida = Executa<EntradaObterConsultaNaoConformidadeCSV, SaidaOfBoolean>(e => WS.ObterConsultaNaoConformidadeCSV(e), entrada);
 
-            return entrada.Valor;
+            return saida.Valor;
         }
     }
 }

@@ -155,10 +155,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            // The explicit Func typing fixes the generic arguments of Executa for this
-            // method-group call.
-            Func<BaseEntrada, SaidaListarServico> m = WS.ListarServico;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarServico, request, maximaTentativas: 100);
 
             return resposta.Servicos.ToList();
         }
@@ -167,8 +164,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaListarCaptador> m = WS.ListarCaptador;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarCaptador, request, maximaTentativas: 100);
 
             return resposta.Captadores.ToList();
         }
@@ -177,8 +173,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaListarCaptadorPreco> m = WS.ListarCaptadorPreco;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarCaptadorPreco, request, maximaTentativas: 100);
 
             return resposta.Precos.ToList();
         }
@@ -187,8 +182,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaOfListOfBanco> m = WS.ListarBanco;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarBanco, request, maximaTentativas: 100);
 
             return resposta.Valor.ToList();
         }
@@ -197,8 +191,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaOfListOfBandeiraCartao> m = WS.ListarBandeira;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarBandeira, request, maximaTentativas: 100);
 
             return resposta.Valor.ToList();
         }
@@ -207,8 +200,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaOfListOfCaixa> m = WS.ListarCaixa;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarCaixa, request, maximaTentativas: 100);
 
             return resposta.Valor.ToList();
         }
@@ -217,8 +209,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaOfListOfFormaPagamento> m = WS.ListarFormaPagamento;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarFormaPagamento, request, maximaTentativas: 100);
 
             return resposta.Valor.ToList();
         }
@@ -239,8 +230,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             var request = new ZenvaTro.PELSATRA.Servicos.ZALDENEX.BaseEntrada();
 
-            Func<BaseEntrada, SaidaOfListOfModeloOrdemServico> m = WS.ListaModeloOS;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListaModeloOS, request, maximaTentativas: 100);
 
             return resposta.Valor.ToList();
         }
@@ -249,8 +239,7 @@ namespace ZenvaTro.PELSATRA.Servicos
         {
             EntradaOfInt32 request = new EntradaOfInt32();
             request.Valor = _codigoEmpresa;
-            Func<EntradaOfInt32, SaidaOfListOfUsuarioPortal> m = WS.ListarUsuariosPortalEmpresa;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarUsuariosPortalEmpresa, request, maximaTentativas: 100);
             return resposta.Valor.ToList();
         }
 
@@ -261,8 +250,7 @@ namespace ZenvaTro.PELSATRA.Servicos
             // The field name codigoEmrpesa is the service contract's member and is used as it
             // stands.
             request.codigoEmrpesa = _codigoEmpresa;
-            Func<EntradaListarDocumentoReferencia, SaidaOfListOfDocumentoReferencia> m = WS.ListarDocumentoReferencia;
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            var resposta = Executa(WS.ListarDocumentoReferencia, request, maximaTentativas: 100);
             return resposta.Valor.ToList();
         }
 
@@ -273,10 +261,9 @@ namespace ZenvaTro.PELSATRA.Servicos
             // looked up from _codigoEmpresa before sending.
             os.Empresa = ObterEmpresaPorCodigo(_codigoEmpresa);
             request.Valor = os;
-            Func<EntradaOfOrdemServico, SaidaOfString> m = WS.GravarOS;
             // The returned string is not inspected; only an exception from Executa signals
             // failure.
-            var resposta = Executa(m, request, maximaTentativas: 100);
+            Executa(WS.GravarOS, request, maximaTentativas: 100);
         }
     }
 }
