@@ -17,13 +17,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Identidade
             get
             {
                 // Created on first access and reused on every later call.
-                MapaContexto p = _objMapaContexto;
-                if (p == null)
+                if (_objMapaContexto == null)
                 {
-                    p = new MapaContexto();
+                    _objMapaContexto = new MapaContexto();
                 }
-                _objMapaContexto = p;
-                return p;
+                return _objMapaContexto;
             }
         }
 
