@@ -70,11 +70,11 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         /// </summary>
         public SaidaInspecaoCSVNovoExpress GravarCSVNovoExpress(EntradaOfEntradaInspecaoCSVNovoExpress entrada)
         {
-            var e = entrada.Valor;
+            var express = entrada.Valor;
             var csv = new InspecaoCSVSerpro
             {
-                CodInspecao = e.CodigoInspecaoZALDENEX, DataInspecao = e.DataInspecao, DataVencimento = e.DataVencimento, Observacao = e.Observacao,
-                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = e.Placa }, Chassi = new NumeroChassi { Valor = e.Chassi } }
+                CodInspecao = express.CodigoInspecaoZALDENEX, DataInspecao = express.DataInspecao, DataVencimento = express.DataVencimento, Observacao = express.Observacao,
+                Veiculo = new InspecaoVeiculo { Placa = new NumeroPlaca { Valor = express.Placa }, Chassi = new NumeroChassi { Valor = express.Chassi } }
             };
             return new SaidaInspecaoCSVNovoExpress { CSV = GravarCSVNovo(new EntradaGravarCSVNovo { CSV = csv }).Valor };
         }

@@ -75,21 +75,21 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaGravarLaudoSISCSV GravarLaudoSISCSV(EntradaGravarLaudoSISCSV entrada)
         {
-            var l = entrada.Vistoria;
-            l.NumeroLaudo = NovoCodigo();
-            l.DigitoVerificador = Digito(l.NumeroLaudo);
-            l.Situacao = SituacaoLaudo.Ativo;
-            Registros<InspecaoVistoria>().Add(l);
+            var laudo = entrada.Vistoria;
+            laudo.NumeroLaudo = NovoCodigo();
+            laudo.DigitoVerificador = Digito(laudo.NumeroLaudo);
+            laudo.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoria>().Add(laudo);
             // The tentativas of its consulta BIN that the laudo carries are kept with the organ that sent them.
-            var historico = l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0];
+            var historico = laudo.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0];
             Registros<Tuple<int, TentativaConsultaBIN>>().AddRange(historico.Select(t => Tuple.Create(entrada.CodigoOrgao,
-                new TentativaConsultaBIN { CodConsultaBIN = l.ConsultaBIN?.Codigo ?? 0, Chassi = t.Chassi?.Valor, Motor = t.Motor, DataHora = t.DataHora, Numero = t.Tentativa })));
+                new TentativaConsultaBIN { CodConsultaBIN = laudo.ConsultaBIN?.Codigo ?? 0, Chassi = t.Chassi?.Valor, Motor = t.Motor, DataHora = t.DataHora, Numero = t.Tentativa })));
             return new SaidaGravarLaudoSISCSV
             {
                 LaudoDENATRAN = new LaudoRetornoDENATRAN
                 {
-                    NumeroLaudo = l.NumeroLaudo, DigitoVerificador = l.DigitoVerificador, DataHoraEmissao = DateTime.Now, Status = l.Situacao.ToString(),
-                    Laudo = Documento("Laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao), Tentativas = historico.Length
+                    NumeroLaudo = laudo.NumeroLaudo, DigitoVerificador = laudo.DigitoVerificador, DataHoraEmissao = DateTime.Now, Status = laudo.Situacao.ToString(),
+                    Laudo = Documento("Laudo SISCSV " + laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo.Placa?.Valor, laudo.Chassi?.Valor, laudo.DataInspecao, "Situação " + laudo.Situacao), Tentativas = historico.Length
                 }
             };
         }
@@ -114,21 +114,21 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaObterLaudoSISCSV ObterLaudoSISCSV(EntradaObterLaudoSISCSV entrada)
         {
-            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
+            var laudo = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SISCSV " + laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo.Placa?.Valor, laudo.Chassi?.Valor, laudo.DataInspecao, "Situação " + laudo.Situacao) };
         }
 
         public SaidaObterLaudoSISCSV ObterLaudoAnexoSISCSV(EntradaObterLaudoSISCSV entrada)
         {
-            var l = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = Documento("Anexo do laudo SISCSV " + l.NumeroLaudo + "-" + l.DigitoVerificador, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
+            var laudo = LaudoSISCSV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Anexo do laudo SISCSV " + laudo.NumeroLaudo + "-" + laudo.DigitoVerificador, laudo.Placa?.Valor, laudo.Chassi?.Valor, laudo.DataInspecao, "Situação " + laudo.Situacao) };
         }
 
         public BaseSaida DesativarLaudoSISCSV(EntradaDesativarLaudoSISCV entrada)
         {
-            var l = LaudoSISCSV(entrada.Vistoria.NumeroLaudo, entrada.Vistoria.DigitoVerificador);
-            l.Situacao = SituacaoLaudo.Cancelado;
-            l.Observacao = entrada.Motivo;
+            var laudo = LaudoSISCSV(entrada.Vistoria.NumeroLaudo, entrada.Vistoria.DigitoVerificador);
+            laudo.Situacao = SituacaoLaudo.Cancelado;
+            laudo.Observacao = entrada.Motivo;
             return new BaseSaida();
         }
 
@@ -189,18 +189,18 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaGravarLaudoSCLV GravarLaudoSCLV(EntradaGravarLaudoSCLV entrada)
         {
-            var l = entrada.Vistoria;
-            l.NumeroLaudoSCLV = NovoCodigo();
-            l.DigitoVerificadorSCLV = Digito(l.NumeroLaudoSCLV);
-            l.Situacao = SituacaoLaudo.Ativo;
-            Registros<InspecaoVistoriaSCLV>().Add(l);
+            var laudo = entrada.Vistoria;
+            laudo.NumeroLaudoSCLV = NovoCodigo();
+            laudo.DigitoVerificadorSCLV = Digito(laudo.NumeroLaudoSCLV);
+            laudo.Situacao = SituacaoLaudo.Ativo;
+            Registros<InspecaoVistoriaSCLV>().Add(laudo);
             return new SaidaGravarLaudoSCLV
             {
                 LaudoSCLV = new LaudoRetornoSCLV
                 {
-                    NumeroLaudo = l.NumeroLaudoSCLV, DigitoVerificador = l.DigitoVerificadorSCLV, DataHoraEmissao = DateTime.Now, DataValidade = l.DataVencimento,
-                    Status = l.Situacao.ToString(), Laudo = Documento("Laudo SCLV " + l.NumeroLaudoSCLV + "-" + l.DigitoVerificadorSCLV, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao),
-                    Tentativas = (l.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0]).Length
+                    NumeroLaudo = laudo.NumeroLaudoSCLV, DigitoVerificador = laudo.DigitoVerificadorSCLV, DataHoraEmissao = DateTime.Now, DataValidade = laudo.DataVencimento,
+                    Status = laudo.Situacao.ToString(), Laudo = Documento("Laudo SCLV " + laudo.NumeroLaudoSCLV + "-" + laudo.DigitoVerificadorSCLV, laudo.Placa?.Valor, laudo.Chassi?.Valor, laudo.DataInspecao, "Situação " + laudo.Situacao),
+                    Tentativas = (laudo.HistoricoTentativas ?? new ConsultaVeiculoVistoriaTentativa[0]).Length
                 }
             };
         }
@@ -221,8 +221,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public SaidaObterLaudoSISCSV ObterLaudoSCLV(EntradaObterLaudoSISCSV entrada)
         {
-            var l = LaudoSCLV(entrada.CodigoLaudo, entrada.DigitoVerificador);
-            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SCLV " + l.NumeroLaudoSCLV + "-" + l.DigitoVerificadorSCLV, l.Placa?.Valor, l.Chassi?.Valor, l.DataInspecao, "Situação " + l.Situacao) };
+            var laudo = LaudoSCLV(entrada.CodigoLaudo, entrada.DigitoVerificador);
+            return new SaidaObterLaudoSISCSV { Binario = Documento("Laudo SCLV " + laudo.NumeroLaudoSCLV + "-" + laudo.DigitoVerificadorSCLV, laudo.Placa?.Valor, laudo.Chassi?.Valor, laudo.DataInspecao, "Situação " + laudo.Situacao) };
         }
 
         public SaidaObterLaudoCompletoSCLV ObterLaudoCompletoSCLV(EntradaLaudoCompletoSCLV entrada)
@@ -232,9 +232,9 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
 
         public BaseSaida DesativarLaudoSCLV(EntradaDesativarLaudoSCLV entrada)
         {
-            var l = LaudoSCLV(entrada.Numero, entrada.Digito);
-            l.Situacao = SituacaoLaudo.Cancelado;
-            l.Observacao = entrada.Motivo;
+            var laudo = LaudoSCLV(entrada.Numero, entrada.Digito);
+            laudo.Situacao = SituacaoLaudo.Cancelado;
+            laudo.Observacao = entrada.Motivo;
             return new BaseSaida();
         }
     }
