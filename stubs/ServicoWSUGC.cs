@@ -104,8 +104,8 @@ namespace ZenvaTro.PELSATRA.Servicos.Stubs
         }
 
         /// <summary>
-        /// The records a listing found, or no array when it found none, as the service answers
-        /// its CPSV, GLP numbering, mobile inspection and selo GNV listings.
+        /// The records a listing found, or no array when it found none, as the service answers a
+        /// search that matches nothing.
         /// </summary>
         private static T[] Encontrados<T>(IEnumerable<T> registros)
         {
